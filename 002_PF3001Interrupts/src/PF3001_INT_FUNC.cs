@@ -1218,10 +1218,10 @@ namespace PF3001_Interrupts
 
         public bool Sense_VLDO3_OverCurrent
         {
-            get { return INT4.Mask_VLDO3_OverCurrent; }
+            get { return INT4.Sense_VLDO3_OverCurrent; }
             set
             {
-                INT4.Mask_VLDO3_OverCurrent = value;
+                INT4.Sense_VLDO3_OverCurrent = value;
                 if (value == true)
                     ledINT4senseD4.BackColor = Color.Red;
                 else ledINT4senseD4.BackColor = Color.Maroon;

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
+using PF3001_Linears_Functional;
 
 namespace PF3001_Linears_Functional_Binary
 {

@@ -1,0 +1,29 @@
+using PF3001_Configuration;
+using Xunit;
+
+namespace PF3001_HID_GUI.Tests
+{
+    public class ConfigurationTests
+    {
+        [Fact]
+        public void Otp_linear_vout_registers_decode_over_their_rail_tables()
+        {
+            using (var cfg = new PF3001_OTP_CONFIG())
+            {
+                cfg.Register_Write(0xC8, 0x0C);     // VLDO1 code 12
+                Assert.Equal("3.000", cfg.Controls.Find("lblVLDO1_Vout", true)[0].Text);
+                Assert.Equal(3.0, cfg.VLDO1_OTP_dblVout);
+
+                cfg.Register_Write(0xD0, 0x07);     // VCC_SD keeps two bits
+                Assert.Equal("3.300", cfg.VCC_SD_OTP_strVout);
+                Assert.Equal(0x03, cfg.Register_Read(0xD0));
+
+                cfg.Register_Write(0xC0, 0x05);     // VSNVS code 5
+                Assert.Equal(1.8, cfg.VSNVS_OTP_dblVout);
+
+                cfg.VLDO2_OTP_strVout = "1.000";
+                Assert.Equal(0x04, cfg.Register_Read(0xCC));
+            }
+        }
+    }
+}
