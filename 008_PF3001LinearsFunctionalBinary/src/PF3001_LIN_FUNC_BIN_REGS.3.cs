@@ -1112,6 +1112,24 @@ namespace PF3001_Linears_Functional_Binary
 
         }
 
+        //*****************************************************************************
+        private void Draw_LIN5_Mask()
+        {
+            BIN_REG_BLOCK.Draw_Mask(pboxLIN5_Labels,
+                new CheckBox[] { chbxLIN5_D0, chbxLIN5_D1, chbxLIN5_D2, chbxLIN5_D3, chbxLIN5_D4, chbxLIN5_D5, chbxLIN5_D6, chbxLIN5_D7 },
+                LIN5_Register_Mask, LIN5_Base_Color, LIN5_Mask_Color, _LIN5_LABEL_TEXT_COLOR, _LIN5_MASK_CHAR,
+                new string[] { _LIN5_D0_BIT_LABEL, _LIN5_D1_BIT_LABEL, _LIN5_D2_BIT_LABEL, _LIN5_D3_BIT_LABEL, _LIN5_D4_BIT_LABEL, _LIN5_D5_BIT_LABEL, _LIN5_D6_BIT_LABEL, _LIN5_D7_BIT_LABEL });
+        }
+
+        //*****************************************************************************
+        private void Draw_LIN6_Mask()
+        {
+            BIN_REG_BLOCK.Draw_Mask(pboxLIN6_Labels,
+                new CheckBox[] { chbxLIN6_D0, chbxLIN6_D1, chbxLIN6_D2, chbxLIN6_D3, chbxLIN6_D4, chbxLIN6_D5, chbxLIN6_D6, chbxLIN6_D7 },
+                LIN6_Register_Mask, LIN6_Base_Color, LIN6_Mask_Color, _LIN6_LABEL_TEXT_COLOR, _LIN6_MASK_CHAR,
+                new string[] { _LIN6_D0_BIT_LABEL, _LIN6_D1_BIT_LABEL, _LIN6_D2_BIT_LABEL, _LIN6_D3_BIT_LABEL, _LIN6_D4_BIT_LABEL, _LIN6_D5_BIT_LABEL, _LIN6_D6_BIT_LABEL, _LIN6_D7_BIT_LABEL });
+        }
+
 		//*****************************************************************************
 		//*****************************************************************************
 
