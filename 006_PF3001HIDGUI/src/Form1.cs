@@ -29,6 +29,7 @@ namespace PF3001_HID_GUI
         private const byte PF3001COMBO = 0x03;
 
         // Board pins
+        private const byte PIN_PWRON = 0;
         private const byte PIN_INTB = 3;
 
         private const byte PF3001_I2C_ADDRESS = 0x08;
@@ -71,6 +72,8 @@ namespace PF3001_HID_GUI
         }
 
         private byte _TARGET;
+        private readonly System.Windows.Forms.Timer _POLL_TIMER = new System.Windows.Forms.Timer { Interval = 500 };
+        private readonly System.Windows.Forms.Timer _METERS_TIMER = new System.Windows.Forms.Timer { Interval = 1000 };
         private byte[] _REPLY = new byte[REPORT_LENGTH];
         private readonly AutoResetEvent _REPLY_EVENT = new AutoResetEvent(false);
 
@@ -84,6 +87,74 @@ namespace PF3001_HID_GUI
                 cbxI2CRReg.Items.Add("0x" + reg.ToString("X2"));
                 cbxI2CWReg.Items.Add("0x" + reg.ToString("X2"));
             }
+
+            PF3001_SW_FUNC.SW1_Update_Clicked += SW1_Update_Clicked;
+            PF3001_SW_FUNC.SW2_Update_Clicked += SW2_Update_Clicked;
+            PF3001_SW_FUNC.SW3_Update_Clicked += SW3_Update_Clicked;
+            PF3001_LIN_FUNC.VLDO1_Update_Clicked += VLDO1_Update_Clicked;
+            PF3001_LIN_FUNC.VLDO2_Update_Clicked += VLDO2_Update_Clicked;
+            PF3001_LIN_FUNC.VCC_SD_Update_Clicked += VCC_SD_Update_Clicked;
+            PF3001_LIN_FUNC.V33_Update_Clicked += V33_Update_Clicked;
+            PF3001_LIN_FUNC.VLDO3_Update_Clicked += VLDO3_Update_Clicked;
+            PF3001_LIN_FUNC.VLDO4_Update_Clicked += VLDO4_Update_Clicked;
+            PF3001_LIN_FUNC.VSNVS_Update_Clicked += VSNVS_Update_Clicked;
+            PF3001_MISC_FUNC.Misc_Update_Clicked += Misc_Update_Clicked;
+            PF3001_MISC_FUNC.MEMA_Write_Clicked += MEMA_Write_Clicked;
+            PF3001_MISC_FUNC.MEMB_Write_Clicked += MEMB_Write_Clicked;
+            PF3001_MISC_FUNC.MEMC_Write_Clicked += MEMC_Write_Clicked;
+            PF3001_MISC_FUNC.MEMD_Write_Clicked += MEMD_Write_Clicked;
+            PF3001_MISC_FUNC.MEMA_Read_Clicked += MEMA_Read_Clicked;
+            PF3001_MISC_FUNC.MEMB_Read_Clicked += MEMB_Read_Clicked;
+            PF3001_MISC_FUNC.MEMC_Read_Clicked += MEMC_Read_Clicked;
+            PF3001_MISC_FUNC.MEMD_Read_Clicked += MEMD_Read_Clicked;
+
+            PF3001_INT_FUNC.INT0_D0_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_D1_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_D2_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_D3_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_D4_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_D5_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_ALL_ClearStatus_Clicked += INT0_Status_Clicked;
+            PF3001_INT_FUNC.INT0_D0_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT0_D1_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT0_D2_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT0_D3_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT0_D4_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT0_D5_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT0_ALL_MaskBit_Clicked += INT0_Mask_Clicked;
+            PF3001_INT_FUNC.INT1_D0_ClearStatus_Clicked += INT1_Status_Clicked;
+            PF3001_INT_FUNC.INT1_D3_ClearStatus_Clicked += INT1_Status_Clicked;
+            PF3001_INT_FUNC.INT1_D4_ClearStatus_Clicked += INT1_Status_Clicked;
+            PF3001_INT_FUNC.INT1_ALL_ClearStatus_Clicked += INT1_Status_Clicked;
+            PF3001_INT_FUNC.INT1_D0_MaskBit_Clicked += INT1_Mask_Clicked;
+            PF3001_INT_FUNC.INT1_D3_MaskBit_Clicked += INT1_Mask_Clicked;
+            PF3001_INT_FUNC.INT1_D4_MaskBit_Clicked += INT1_Mask_Clicked;
+            PF3001_INT_FUNC.INT1_ALL_MaskBit_Clicked += INT1_Mask_Clicked;
+            PF3001_INT_FUNC.INT3_D2_ClearStatus_Clicked += INT3_Status_Clicked;
+            PF3001_INT_FUNC.INT3_D6_ClearStatus_Clicked += INT3_Status_Clicked;
+            PF3001_INT_FUNC.INT3_D7_ClearStatus_Clicked += INT3_Status_Clicked;
+            PF3001_INT_FUNC.INT3_ALL_ClearStatus_Clicked += INT3_Status_Clicked;
+            PF3001_INT_FUNC.INT3_D2_MaskBit_Clicked += INT3_Mask_Clicked;
+            PF3001_INT_FUNC.INT3_D6_MaskBit_Clicked += INT3_Mask_Clicked;
+            PF3001_INT_FUNC.INT3_D7_MaskBit_Clicked += INT3_Mask_Clicked;
+            PF3001_INT_FUNC.INT3_ALL_MaskBit_Clicked += INT3_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_D0_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_D1_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_D2_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_D3_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_D4_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_D5_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_ALL_ClearStatus_Clicked += INT4_Status_Clicked;
+            PF3001_INT_FUNC.INT4_D0_MaskBit_Clicked += INT4_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_D1_MaskBit_Clicked += INT4_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_D2_MaskBit_Clicked += INT4_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_D3_MaskBit_Clicked += INT4_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_D4_MaskBit_Clicked += INT4_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_D5_MaskBit_Clicked += INT4_Mask_Clicked;
+            PF3001_INT_FUNC.INT4_ALL_MaskBit_Clicked += INT4_Mask_Clicked;
+
+            _POLL_TIMER.Tick += PollTimer_Tick;
+            _METERS_TIMER.Tick += MetersTimer_Tick;
         }
 
         #region USB Connection
@@ -347,46 +418,264 @@ namespace PF3001_HID_GUI
 
         #endregion
 
-        #region Tabs
+        #region Supplies and Miscellaneous
 
-        private void btnReadMeters_Click(object sender, EventArgs e)
+        // Update flags of the supply and miscellaneous controls
+        private const int UPDATE_VOUT = 0x01;
+        private const int UPDATE_MODNORM = 0x08;
+        private const int UPDATE_SW_CONFIG = 0x20 | 0x40 | 0x80 | 0x200;    // DVS, PHASE, FSW, ILIM
+        private const int UPDATE_LIN = 0x01 | 0x02;                         // VOUT, ENABLE
+        private const int UPDATE_COINCELL = 0x01 | 0x02;                    // CHGR_ENABLE, CHGR_VOUT
+        private const int UPDATE_POWER_CTRL = 0x04 | 0x40 | 0x80;           // LDO_SCP, RESET, RESTART
+
+        /// <summary>
+        /// Writes each register whose update flag is set, from the control, then reads them all back.
+        /// </summary>
+        private void Update_Registers(int Flags, int[] Masks, byte[] Registers, Func<byte, byte> Register_Read, Action<byte, byte> Register_Write)
         {
+            for (int i = 0; i < Registers.Length; i++)
+                if ((Flags & Masks[i]) > 0)
+                    I2C_Write(Registers[i], Register_Read(Registers[i]));
+            Read_Registers(Registers, Register_Write);
         }
 
-        private void chbxLiveMeters_Click(object sender, EventArgs e)
+        private static readonly int[] SW_UPDATES = { UPDATE_VOUT, UPDATE_MODNORM, UPDATE_SW_CONFIG };
+
+        private void SW1_Update_Clicked(object sender, EventArgs e)
         {
+            Update_Registers(PF3001_SW_FUNC.SW1_Update_Register, SW_UPDATES, SW1_REGS, PF3001_SW_FUNC.Register_Read, PF3001_SW_FUNC.Register_Write);
+            PF3001_SW_FUNC.SW1_Update_Register = 0;
         }
 
-        private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
+        private void SW2_Update_Clicked(object sender, EventArgs e)
         {
+            Update_Registers(PF3001_SW_FUNC.SW2_Update_Register, SW_UPDATES, SW2_REGS, PF3001_SW_FUNC.Register_Read, PF3001_SW_FUNC.Register_Write);
+            PF3001_SW_FUNC.SW2_Update_Register = 0;
+        }
+
+        private void SW3_Update_Clicked(object sender, EventArgs e)
+        {
+            Update_Registers(PF3001_SW_FUNC.SW3_Update_Register, SW_UPDATES, SW3_REGS, PF3001_SW_FUNC.Register_Read, PF3001_SW_FUNC.Register_Write);
+            PF3001_SW_FUNC.SW3_Update_Register = 0;
+        }
+
+        private void LIN_Update(byte Flags, byte Register)
+        {
+            Update_Registers(Flags, new int[] { UPDATE_LIN }, new byte[] { Register }, PF3001_LIN_FUNC.Register_Read, PF3001_LIN_FUNC.Register_Write);
+        }
+
+        private void VLDO1_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.VLDO1_Update_Register, 0x6C);
+            PF3001_LIN_FUNC.VLDO1_Update_Register = 0;
+        }
+
+        private void VLDO2_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.VLDO2_Update_Register, 0x6D);
+            PF3001_LIN_FUNC.VLDO2_Update_Register = 0;
+        }
+
+        private void VCC_SD_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.VCC_SD_Update_Register, 0x6E);
+            PF3001_LIN_FUNC.VCC_SD_Update_Register = 0;
+        }
+
+        private void V33_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.V33_Update_Register, 0x6F);
+            PF3001_LIN_FUNC.V33_Update_Register = 0;
+        }
+
+        private void VLDO3_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.VLDO3_Update_Register, 0x70);
+            PF3001_LIN_FUNC.VLDO3_Update_Register = 0;
+        }
+
+        private void VLDO4_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.VLDO4_Update_Register, 0x71);
+            PF3001_LIN_FUNC.VLDO4_Update_Register = 0;
+        }
+
+        private void VSNVS_Update_Clicked(object sender, EventArgs e)
+        {
+            LIN_Update(PF3001_LIN_FUNC.VSNVS_Update_Register, 0x6B);
+            PF3001_LIN_FUNC.VSNVS_Update_Register = 0;
+        }
+
+        private void Misc_Update_Clicked(object sender, EventArgs e)
+        {
+            Update_Registers(PF3001_MISC_FUNC.Update_Register, new int[] { UPDATE_COINCELL, UPDATE_POWER_CTRL }, new byte[] { 0x1A, 0x1B },
+                PF3001_MISC_FUNC.Register_Read, PF3001_MISC_FUNC.Register_Write);
+            PF3001_MISC_FUNC.Update_Register = 0;
+        }
+
+        private void MEM_Write(byte Register)
+        {
+            I2C_Write(Register, PF3001_MISC_FUNC.Register_Read(Register));
+            MEM_Read(Register);
+        }
+
+        private void MEM_Read(byte Register)
+        {
+            PF3001_MISC_FUNC.Register_Write(Register, I2C_Read(Register));
+        }
+
+        private void MEMA_Write_Clicked(object sender, EventArgs e) { MEM_Write(0x1C); }
+        private void MEMB_Write_Clicked(object sender, EventArgs e) { MEM_Write(0x1D); }
+        private void MEMC_Write_Clicked(object sender, EventArgs e) { MEM_Write(0x1E); }
+        private void MEMD_Write_Clicked(object sender, EventArgs e) { MEM_Write(0x1F); }
+        private void MEMA_Read_Clicked(object sender, EventArgs e) { MEM_Read(0x1C); }
+        private void MEMB_Read_Clicked(object sender, EventArgs e) { MEM_Read(0x1D); }
+        private void MEMC_Read_Clicked(object sender, EventArgs e) { MEM_Read(0x1E); }
+        private void MEMD_Read_Clicked(object sender, EventArgs e) { MEM_Read(0x1F); }
+
+        private void ELOAD_Set(byte Load, ushort mA)
+        {
+            Board_Command(CMD_ELOAD_SET, Load, (byte)(mA >> 8), (byte)mA);
+            Log("ELOAD_" + "AB"[Load] + " ISET = " + mA + " mA");
         }
 
         private void cbxELOAD_A_iset_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ELOAD_Set(0, ushort.Parse(cbxELOAD_A_iset.Text));
         }
 
         private void cbxELOAD_B_iset_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ELOAD_Set(1, ushort.Parse(cbxELOAD_B_iset.Text));
         }
 
+        // Checked asserts PWRON low.
         private void chbxPWRON_CheckedChanged(object sender, EventArgs e)
         {
+            Pin_Write(PIN_PWRON, (byte)(chbxPWRON.Checked ? 0 : 1));
         }
 
         private void btnPWRONtoggle_Click(object sender, EventArgs e)
         {
+            byte level = (byte)(chbxPWRON.Checked ? 0 : 1);
+            Pin_Write(PIN_PWRON, (byte)(1 - level));
+            Pin_Write(PIN_PWRON, level);
+            Log("PWRON toggled");
         }
+
+        #endregion
+
+        #region Meters
+
+        // Meter rails 0..9 and the register each control files their reading under
+        private static readonly byte[] METER_REGS = { 0x20, 0x35, 0x3C, 0x6C, 0x6D, 0x6E, 0x6F, 0x70, 0x71, 0x6B };
+
+        /// <summary>
+        /// Reads one rail's meter, in volts.
+        /// </summary>
+        private double Meter_Read(byte Rail)
+        {
+            byte[] reply = Board_Command(CMD_METER_READ, Rail);
+            return ((reply[3] << 8) | reply[4]) / 1000.0;
+        }
+
+        private void Read_Meters()
+        {
+            for (byte rail = 0; rail < METER_REGS.Length; rail++)
+            {
+                if (rail < 3)
+                    PF3001_SW_FUNC.Meter_Write(METER_REGS[rail], Meter_Read(rail));
+                else
+                    PF3001_LIN_FUNC.Meter_Write(METER_REGS[rail], Meter_Read(rail));
+            }
+        }
+
+        private void btnReadMeters_Click(object sender, EventArgs e)
+        {
+            Read_Meters();
+        }
+
+        private void chbxLiveMeters_Click(object sender, EventArgs e)
+        {
+            _METERS_TIMER.Enabled = chbxLiveMeters.Checked;
+            lblMetersLED.BackColor = Color.DarkGreen;
+        }
+
+        private void MetersTimer_Tick(object sender, EventArgs e)
+        {
+            Read_Meters();
+            lblMetersLED.BackColor = lblMetersLED.BackColor == Color.Lime ? Color.DarkGreen : Color.Lime;
+        }
+
+        #endregion
+
+        #region Interrupts
 
         private void btnREADint_Click(object sender, EventArgs e)
         {
+            Read_Interrupts();
         }
 
         private void chbxPOLLint_Click(object sender, EventArgs e)
         {
+            _POLL_TIMER.Enabled = chbxPOLLint.Checked;
+            ledINTpoll.BackColor = Color.DarkGreen;
+        }
+
+        private void PollTimer_Tick(object sender, EventArgs e)
+        {
+            Read_Interrupts();
+            ledINTpoll.BackColor = ledINTpoll.BackColor == Color.Lime ? Color.DarkGreen : Color.Lime;
+        }
+
+        /// <summary>
+        /// Writes the bits to clear into a status register (set bits clear): the flag the user
+        /// unchecked, or every flag Clear All marked (that box unchecks itself at once).
+        /// </summary>
+        private void Clear_Status(object sender, byte Register)
+        {
+            byte marked = PF3001_INT_FUNC.Register_Read(Register);
+            byte clear = (byte)(I2C_Read(Register) & ~marked);
+            if (clear == 0 && !((CheckBox)sender).Checked)
+                clear = marked;
+            I2C_Write(Register, clear);
+            Read_Interrupts();
+        }
+
+        private void Write_Mask(byte Register)
+        {
+            I2C_Write(Register, PF3001_INT_FUNC.Register_Read(Register));
+            Read_Interrupts();
+        }
+
+        private void INT0_Status_Clicked(object sender, EventArgs e) { Clear_Status(sender, 0x05); }
+        private void INT0_Mask_Clicked(object sender, EventArgs e) { Write_Mask(0x06); }
+        private void INT1_Status_Clicked(object sender, EventArgs e) { Clear_Status(sender, 0x08); }
+        private void INT1_Mask_Clicked(object sender, EventArgs e) { Write_Mask(0x09); }
+        private void INT3_Status_Clicked(object sender, EventArgs e) { Clear_Status(sender, 0x0E); }
+        private void INT3_Mask_Clicked(object sender, EventArgs e) { Write_Mask(0x0F); }
+        private void INT4_Status_Clicked(object sender, EventArgs e) { Clear_Status(sender, 0x11); }
+        private void INT4_Mask_Clicked(object sender, EventArgs e) { Write_Mask(0x12); }
+
+        #endregion
+
+        #region Tabs
+
+        private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!chbxEnableTarget.Checked) return;
+            if (tabMain.SelectedTab == tabPage1) Read_Registers(SW_REGS, PF3001_SW_FUNC.Register_Write);
+            else if (tabMain.SelectedTab == tabPage2) Read_Registers(LIN_REGS, PF3001_LIN_FUNC.Register_Write);
+            else if (tabMain.SelectedTab == tabPage3) Read_Registers(MISC_REGS, PF3001_MISC_FUNC.Register_Write);
+            else if (tabMain.SelectedTab == tabPage4) Read_Interrupts();
+            else if (tabMain.SelectedTab == tabPage5) Read_Configuration();
+            else if (tabMain.SelectedTab == tabPage6) Read_View(tabFUNC_REGS.SelectedIndex);
         }
 
         private void tabFUNC_REGS_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (chbxEnableTarget.Checked)
+                Read_View(tabFUNC_REGS.SelectedIndex);
         }
 
         #endregion
