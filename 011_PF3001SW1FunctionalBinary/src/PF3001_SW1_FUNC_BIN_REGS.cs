@@ -1,168 +1,52 @@
-using System.Drawing;
-using System.Windows.Forms;
+using PF3001_Linears_Functional_Binary;
 using PF3001_Switchers_Functional;
 
 namespace PF3001_SW1_Functional_Binary
 {
     /// <summary>
-    /// Binary view of the SW1 VOUT, MODE and CONFIG registers, one block each.
+    /// Binary view of the SW1 VOUT, MODE and CONFIG registers, decoded through SW1_FUNC_REGS.
     /// </summary>
-    public partial class PF3001_SW1_FUNC_BIN_REGS : UserControl
+    public class PF3001_SW1_FUNC_BIN_REGS : SW_FUNC_BIN_REGS
     {
         SW1_FUNC_REGS SW1;
 
-        const byte SW1_VOUT_REGADDR = 0x20;
-        const byte SW1_MODE_REGADDR = 0x23;
-        const byte SW1_CONFIG_REGADDR = 0x24;
-
-        public PF3001_SW1_FUNC_BIN_REGS()
+        public PF3001_SW1_FUNC_BIN_REGS() : base(0x20, 0x23, 0x24)
         {
-            InitializeComponent();
             SW1 = new SW1_FUNC_REGS();
         }
 
-        #region VOUT_PROPERTIES
+        #region Decoding
 
-        public byte VOUT_Register_Address { get { return VOUT.Register_Address; } set { VOUT.Register_Address = value; } }
-        public byte VOUT_Register_Value
+        protected override string Decode_Vout(byte Value)
         {
-            get { return VOUT.Register_Value; }
-            set
-            {
-                SW1.SW1_Vout_Register = value;
-                VOUT.Register_Value = value;
-                VOUT.Set_Text(1, "VOUT = " + SW1.SW1_strVout + " Volts");
-            }
+            SW1.SW1_Vout_Register = Value;
+            return SW1.SW1_strVout;
         }
-        public Color VOUT_Base_Color { get { return VOUT.Base_Color; } set { VOUT.Base_Color = value; } }
-        public Color VOUT_Address_Color { get { return VOUT.Address_Color; } set { VOUT.Address_Color = value; } }
-        public Color VOUT_GroupValue_Color { get { return VOUT.GroupValue_Color; } set { VOUT.GroupValue_Color = value; } }
-        public byte VOUT_Register_Mask { get { return VOUT.Register_Mask; } set { VOUT.Register_Mask = value; } }
-        public Color VOUT_Mask_Color { get { return VOUT.Mask_Color; } set { VOUT.Mask_Color = value; } }
-        public string VOUT_Mask_Character { get { return VOUT.Mask_Character; } set { VOUT.Mask_Character = value; } }
-        public Color VOUT_Label_Text_Color { get { return VOUT.Label_Text_Color; } set { VOUT.Label_Text_Color = value; } }
-        public string VOUT_Page { get { return VOUT.Page; } set { VOUT.Page = value; } }
-        public string VOUT_Title { get { return VOUT.Title; } set { VOUT.Title = value; } }
-        public string VOUT_Text_1 { get { return VOUT.Get_Text(1); } set { VOUT.Set_Text(1, value); } }
-        public string VOUT_Text_2 { get { return VOUT.Get_Text(2); } set { VOUT.Set_Text(2, value); } }
-        public string VOUT_Text_3 { get { return VOUT.Get_Text(3); } set { VOUT.Set_Text(3, value); } }
-        public string VOUT_Text_4 { get { return VOUT.Get_Text(4); } set { VOUT.Set_Text(4, value); } }
-        public string VOUT_Text_5 { get { return VOUT.Get_Text(5); } set { VOUT.Set_Text(5, value); } }
-        public string VOUT_D7_Bit_Label { get { return VOUT.Get_Bit_Label(7); } set { VOUT.Set_Bit_Label(7, value); } }
-        public string VOUT_D6_Bit_Label { get { return VOUT.Get_Bit_Label(6); } set { VOUT.Set_Bit_Label(6, value); } }
-        public string VOUT_D5_Bit_Label { get { return VOUT.Get_Bit_Label(5); } set { VOUT.Set_Bit_Label(5, value); } }
-        public string VOUT_D4_Bit_Label { get { return VOUT.Get_Bit_Label(4); } set { VOUT.Set_Bit_Label(4, value); } }
-        public string VOUT_D3_Bit_Label { get { return VOUT.Get_Bit_Label(3); } set { VOUT.Set_Bit_Label(3, value); } }
-        public string VOUT_D2_Bit_Label { get { return VOUT.Get_Bit_Label(2); } set { VOUT.Set_Bit_Label(2, value); } }
-        public string VOUT_D1_Bit_Label { get { return VOUT.Get_Bit_Label(1); } set { VOUT.Set_Bit_Label(1, value); } }
-        public string VOUT_D0_Bit_Label { get { return VOUT.Get_Bit_Label(0); } set { VOUT.Set_Bit_Label(0, value); } }
+
+        protected override string Decode_Mode(byte Value)
+        {
+            SW1.SW1_Mode_Register = Value;
+            return SW1.SW1_strNormal_Mode;
+        }
+
+        protected override string[] Decode_Configuration(byte Value)
+        {
+            SW1.SW1_Configuration_Register = Value;
+            return new string[] { SW1.SW1_strDVS_Speed, SW1.SW1_strFrequency, SW1.SW1_strPhase };
+        }
+
+        #endregion //Decoding
+
+
+        #region Decoded_Properties
+
         public double VOUT_dblVout { get { return SW1.SW1_dblVout; } set { SW1.SW1_dblVout = value; } }
         public string VOUT_strVout { get { return SW1.SW1_strVout; } set { SW1.SW1_strVout = value; } }
-
-        #endregion //VOUT_PROPERTIES
-
-
-        #region MODE_PROPERTIES
-
-        public byte Mode_Register_Address { get { return Mode.Register_Address; } set { Mode.Register_Address = value; } }
-        public byte Mode_Register_Value
-        {
-            get { return Mode.Register_Value; }
-            set
-            {
-                SW1.SW1_Mode_Register = value;
-                Mode.Register_Value = value;
-                Mode.Set_Text(1, "MODE = " + SW1.SW1_strNormal_Mode);
-            }
-        }
-        public Color Mode_Base_Color { get { return Mode.Base_Color; } set { Mode.Base_Color = value; } }
-        public Color Mode_Address_Color { get { return Mode.Address_Color; } set { Mode.Address_Color = value; } }
-        public Color Mode_GroupValue_Color { get { return Mode.GroupValue_Color; } set { Mode.GroupValue_Color = value; } }
-        public byte Mode_Register_Mask { get { return Mode.Register_Mask; } set { Mode.Register_Mask = value; } }
-        public Color Mode_Mask_Color { get { return Mode.Mask_Color; } set { Mode.Mask_Color = value; } }
-        public string Mode_Mask_Character { get { return Mode.Mask_Character; } set { Mode.Mask_Character = value; } }
-        public Color Mode_Label_Text_Color { get { return Mode.Label_Text_Color; } set { Mode.Label_Text_Color = value; } }
-        public string Mode_Page { get { return Mode.Page; } set { Mode.Page = value; } }
-        public string Mode_Title { get { return Mode.Title; } set { Mode.Title = value; } }
-        public string Mode_Text_1 { get { return Mode.Get_Text(1); } set { Mode.Set_Text(1, value); } }
-        public string Mode_Text_2 { get { return Mode.Get_Text(2); } set { Mode.Set_Text(2, value); } }
-        public string Mode_Text_3 { get { return Mode.Get_Text(3); } set { Mode.Set_Text(3, value); } }
-        public string Mode_Text_4 { get { return Mode.Get_Text(4); } set { Mode.Set_Text(4, value); } }
-        public string Mode_Text_5 { get { return Mode.Get_Text(5); } set { Mode.Set_Text(5, value); } }
-        public string Mode_D7_Bit_Label { get { return Mode.Get_Bit_Label(7); } set { Mode.Set_Bit_Label(7, value); } }
-        public string Mode_D6_Bit_Label { get { return Mode.Get_Bit_Label(6); } set { Mode.Set_Bit_Label(6, value); } }
-        public string Mode_D5_Bit_Label { get { return Mode.Get_Bit_Label(5); } set { Mode.Set_Bit_Label(5, value); } }
-        public string Mode_D4_Bit_Label { get { return Mode.Get_Bit_Label(4); } set { Mode.Set_Bit_Label(4, value); } }
-        public string Mode_D3_Bit_Label { get { return Mode.Get_Bit_Label(3); } set { Mode.Set_Bit_Label(3, value); } }
-        public string Mode_D2_Bit_Label { get { return Mode.Get_Bit_Label(2); } set { Mode.Set_Bit_Label(2, value); } }
-        public string Mode_D1_Bit_Label { get { return Mode.Get_Bit_Label(1); } set { Mode.Set_Bit_Label(1, value); } }
-        public string Mode_D0_Bit_Label { get { return Mode.Get_Bit_Label(0); } set { Mode.Set_Bit_Label(0, value); } }
         public string Mode_strNormal_Mode { get { return SW1.SW1_strNormal_Mode; } set { SW1.SW1_strNormal_Mode = value; } }
-
-        #endregion //MODE_PROPERTIES
-
-
-        #region CONFIGURATION_PROPERTIES
-
-        public byte Configuration_Register_Address { get { return Configuration.Register_Address; } set { Configuration.Register_Address = value; } }
-        public byte Configuration_Register_Value
-        {
-            get { return Configuration.Register_Value; }
-            set
-            {
-                SW1.SW1_Configuration_Register = value;
-                Configuration.Register_Value = value;
-                Configuration.Set_Text(1, "DVS = " + SW1.SW1_strDVS_Speed + " mV/µs");
-                Configuration.Set_Text(2, "FSW = " + SW1.SW1_strFrequency + " MHz");
-                Configuration.Set_Text(3, "PHASE = " + SW1.SW1_strPhase + " °");
-            }
-        }
-        public Color Configuration_Base_Color { get { return Configuration.Base_Color; } set { Configuration.Base_Color = value; } }
-        public Color Configuration_Address_Color { get { return Configuration.Address_Color; } set { Configuration.Address_Color = value; } }
-        public Color Configuration_GroupValue_Color { get { return Configuration.GroupValue_Color; } set { Configuration.GroupValue_Color = value; } }
-        public byte Configuration_Register_Mask { get { return Configuration.Register_Mask; } set { Configuration.Register_Mask = value; } }
-        public Color Configuration_Mask_Color { get { return Configuration.Mask_Color; } set { Configuration.Mask_Color = value; } }
-        public string Configuration_Mask_Character { get { return Configuration.Mask_Character; } set { Configuration.Mask_Character = value; } }
-        public Color Configuration_Label_Text_Color { get { return Configuration.Label_Text_Color; } set { Configuration.Label_Text_Color = value; } }
-        public string Configuration_Page { get { return Configuration.Page; } set { Configuration.Page = value; } }
-        public string Configuration_Title { get { return Configuration.Title; } set { Configuration.Title = value; } }
-        public string Configuration_Text_1 { get { return Configuration.Get_Text(1); } set { Configuration.Set_Text(1, value); } }
-        public string Configuration_Text_2 { get { return Configuration.Get_Text(2); } set { Configuration.Set_Text(2, value); } }
-        public string Configuration_D7_Bit_Label { get { return Configuration.Get_Bit_Label(7); } set { Configuration.Set_Bit_Label(7, value); } }
-        public string Configuration_D6_Bit_Label { get { return Configuration.Get_Bit_Label(6); } set { Configuration.Set_Bit_Label(6, value); } }
-        public string Configuration_D5_Bit_Label { get { return Configuration.Get_Bit_Label(5); } set { Configuration.Set_Bit_Label(5, value); } }
-        public string Configuration_D4_Bit_Label { get { return Configuration.Get_Bit_Label(4); } set { Configuration.Set_Bit_Label(4, value); } }
-        public string Configuration_D3_Bit_Label { get { return Configuration.Get_Bit_Label(3); } set { Configuration.Set_Bit_Label(3, value); } }
-        public string Configuration_D2_Bit_Label { get { return Configuration.Get_Bit_Label(2); } set { Configuration.Set_Bit_Label(2, value); } }
-        public string Configuration_D1_Bit_Label { get { return Configuration.Get_Bit_Label(1); } set { Configuration.Set_Bit_Label(1, value); } }
-        public string Configuration_D0_Bit_Label { get { return Configuration.Get_Bit_Label(0); } set { Configuration.Set_Bit_Label(0, value); } }
         public string Configuration_strDVS_Speed { get { return SW1.SW1_strDVS_Speed; } set { SW1.SW1_strDVS_Speed = value; } }
         public string Configuration_strFrequency { get { return SW1.SW1_strFrequency; } set { SW1.SW1_strFrequency = value; } }
         public string Configuration_strPhase { get { return SW1.SW1_strPhase; } set { SW1.SW1_strPhase = value; } }
 
-        #endregion //CONFIGURATION_PROPERTIES
-
-
-        public void Register_Write(byte Register, byte Data)
-        {
-            switch (Register)
-            {
-                case SW1_VOUT_REGADDR: VOUT_Register_Value = Data; break;
-                case SW1_MODE_REGADDR: Mode_Register_Value = Data; break;
-                case SW1_CONFIG_REGADDR: Configuration_Register_Value = Data; break;
-            }
-        }
-
-        // An address outside the view reads 0x00
-        public byte Register_Read(byte Register)
-        {
-            switch (Register)
-            {
-                case SW1_VOUT_REGADDR: return VOUT_Register_Value;
-                case SW1_MODE_REGADDR: return Mode_Register_Value;
-                case SW1_CONFIG_REGADDR: return Configuration_Register_Value;
-            }
-            return 0x00;
-        }
+        #endregion //Decoded_Properties
     }
 }

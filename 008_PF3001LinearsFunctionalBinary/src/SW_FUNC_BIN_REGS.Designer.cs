@@ -1,9 +1,8 @@
 using System.Drawing;
-using PF3001_Linears_Functional_Binary;
 
-namespace PF3001_SW1_Functional_Binary
+namespace PF3001_Linears_Functional_Binary
 {
-    partial class PF3001_SW1_FUNC_BIN_REGS
+    partial class SW_FUNC_BIN_REGS
     {
         private BIN_REG_BLOCK VOUT;
         private BIN_REG_BLOCK Mode;
@@ -17,7 +16,7 @@ namespace PF3001_SW1_Functional_Binary
             this.VOUT = new BIN_REG_BLOCK(this, "VOUT", new Point(3, 3));
             this.Mode = new BIN_REG_BLOCK(this, "Mode", new Point(3, 108));
             this.Configuration = new BIN_REG_BLOCK(this, "Configuration", new Point(3, 213));
-            this.Name = "PF3001_SW1_FUNC_BIN_REGS";
+            this.Name = "SW_FUNC_BIN_REGS";
             this.Size = new Size(526, 636);
             this.ResumeLayout(false);
         }
