@@ -30,6 +30,8 @@ namespace PF3001_HID_GUI
 
         // Board pins
         private const byte PIN_PWRON = 0;
+        private const byte PIN_GPIO1 = 1;
+        private const byte PIN_GPIO2 = 2;
         private const byte PIN_INTB = 3;
 
         private const byte PF3001_I2C_ADDRESS = 0x08;
@@ -682,44 +684,334 @@ namespace PF3001_HID_GUI
 
         #region Script Editor
 
+        private const string SCRIPT_SEPARATOR = "//-----------------------------------------------------------------------------";
+
+        // Meter rails by name, in the board's order; the first ten are the supplies of METER_REGS
+        private static readonly string[] RAILS = { "SW1", "SW2", "SW3", "VLDO1", "VLDO2", "VCC_SD", "V33", "VLDO3", "VLDO4", "VSNVS", "VCORE_DIG", "VPGM", "VBUS" };
+
+        // LOG parameter and the suffix of the control property that shows it
+        private static readonly string[,] LOG_PARAMS =
+        {
+            { "VOUT", "_strVout" }, { "MODE_REGISTER", "_Mode" }, { "MODE_NORM", "_strNormal_Mode" },
+            { "CONFIG_REGISTER", "_Configuration" }, { "FSW", "_strFrequency" }, { "PHASE", "_strPhase" },
+            { "DVS", "_strDVS_Speed" }, { "ILIMIT", "_strIlimit" }, { "ENABLE", "_strState" },
+            { "OTP_VOUT", "_OTP_strVout" }, { "OTP_SEQUENCE", "_OTP_Sequence" }, { "OTP_CONFIG_REGISTER", "_OTP_Config" },
+            { "OTP_SWCONFIG", "_OTP_strSwitcherConfig" }, { "OTP_FSW", "_OTP_strFsw" },
+        };
+
+        // Interrupt flag and the Interrupts control's status property
+        private static readonly string[,] INT_FLAGS =
+        {
+            { "POWER_ON", "Status_PowerOn" }, { "LOW_VOLTAGE", "Status_LowVoltage" },
+            { "110_DEGREES", "Status_110C_Thermal" }, { "120_DEGREES", "Status_120C_Thermal" },
+            { "125_DEGREES", "Status_125C_Thermal" }, { "130_DEGREES", "Status_130C_Thermal" },
+            { "SW1_OVERCURRENT", "Status_SW1A_OverCurrent" }, { "SW2_OVERCURRENT", "Status_SW2_OverCurrent" },
+            { "SW3_OVERCURRENT", "Status_SW3_OverCurrent" }, { "VPWR_OVERVOLTAGE", "Status_VPWRLDO_OverVoltage" },
+            { "OTP_AUTOBLOW_DONE", "Status_OTP_AutoBlow_Done" }, { "OTP_ECC_ERROR", "Status_OTP_ECC_Error" },
+            { "VLDO1_OVERCURRENT", "Status_VLDO1_OverCurrent" }, { "VLDO2_OVERCURRENT", "Status_VLDO2_OverCurrent" },
+            { "VCC_SD_OVERCURRENT", "Status_VCC_SD_OverCurrent" }, { "V33_OVERCURRENT", "Status_V33_OverCurrent" },
+            { "VLDO3_OVERCURRENT", "Status_VLDO3_OverCurrent" }, { "VLDO4_OVERCURRENT", "Status_VLDO4_OverCurrent" },
+        };
+
+        // Next script line to run; PAUSE keeps it for Continue
+        private int _SCRIPT_LINE;
+
+        // Decodes and encodes the switchers' mode register
+        private readonly PF3001_Switchers_Functional.SW2_FUNC_REGS _MODE_CODEC = new PF3001_Switchers_Functional.SW2_FUNC_REGS();
+
         private void btnScriptLoad_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Script files (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                tbxScript.Text = File.ReadAllText(dialog.FileName);
+                lblScriptFileName.Text = dialog.FileName;
+            }
         }
 
         private void btnScriptSave_Click(object sender, EventArgs e)
         {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Script files (*.txt)|*.txt|All files (*.*)|*.*";
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                File.WriteAllText(dialog.FileName, tbxScript.Text);
+                lblScriptFileName.Text = dialog.FileName;
+            }
         }
 
         private void btnScriptClear_Click(object sender, EventArgs e)
         {
+            tbxScript.Clear();
+            lblScriptFileName.Text = "";
         }
 
         private void btnInsertSeparator_Click(object sender, EventArgs e)
         {
+            tbxScript.SelectedText = SCRIPT_SEPARATOR + Environment.NewLine;
         }
 
         private void btnCommands_Click(object sender, EventArgs e)
         {
+            using (Commands commands = new Commands())
+            {
+                commands.Target_Config = _TARGET;
+                commands.Shadow_Script = tbxScript.Text;
+                if (commands.ShowDialog(this) == DialogResult.OK)
+                    tbxScript.Text = ScriptCommand;
+            }
         }
 
         private void btnSaveScriptLog_Click(object sender, EventArgs e)
         {
+            lblLogFileName.Text = Save_Lines(ScriptLog) ?? lblLogFileName.Text;
         }
 
         private void btnClearScriptLog_Click(object sender, EventArgs e)
         {
+            ScriptLog.Items.Clear();
         }
 
         private void ScriptLog_DrawItem(object sender, DrawItemEventArgs e)
         {
+            Draw_Log_Item((ListBox)sender, e, ScriptLog.ForeColor);
+        }
+
+        private void Script_Log(string text)
+        {
+            ScriptLog.Items.Add(text);
+            ScriptLog.TopIndex = ScriptLog.Items.Count - 1;
         }
 
         private void btnScriptRun_Click(object sender, EventArgs e)
         {
+            _SCRIPT_LINE = 0;
+            Run_Script();
         }
 
         private void btnScriptContinue_Click(object sender, EventArgs e)
         {
+            Run_Script();
+        }
+
+        /// <summary>
+        /// Runs the script from _SCRIPT_LINE to its end or to the next PAUSE.
+        /// </summary>
+        private void Run_Script()
+        {
+            btnScriptContinue.Visible = false;
+            string[] lines = tbxScript.Lines;
+            while (_SCRIPT_LINE < lines.Length)
+            {
+                string line = lines[_SCRIPT_LINE++].Trim();
+                if (line.Length == 0 || line.StartsWith("//")) continue;
+                if (line == "PAUSE:")
+                {
+                    Script_Log("PAUSED at line " + _SCRIPT_LINE);
+                    btnScriptContinue.Visible = true;
+                    return;
+                }
+                try
+                {
+                    Run_Line(line.Split(':'));
+                }
+                catch (Exception ex)
+                {
+                    Script_Log("ERROR line " + _SCRIPT_LINE + ": " + line + " (" + ex.Message + ")");
+                }
+            }
+            Script_Log("Script done");
+        }
+
+        private void Run_Line(string[] args)
+        {
+            int rail = Array.IndexOf(RAILS, args[0]);
+            switch (args[0])
+            {
+                case "LOG": Script_Log(args[1] + " " + args[2] + " = " + Script_Value(args[1], args[2])); break;
+                case "TEST": Run_Test(args); break;
+                case "WRITE_I2C":
+                    byte register, data;
+                    if (!Parse_Hex(args[1], out register) || !Parse_Hex(args[2], out data)) throw new FormatException("not a hex byte");
+                    Script_Log((I2C_Write(register, data) ? "WRITE_I2C " : "ERROR: not acknowledged, WRITE_I2C ") + args[1] + " = " + args[2]);
+                    break;
+                case "READ_I2C":
+                    if (!Parse_Hex(args[1], out register)) throw new FormatException("not a hex byte");
+                    Script_Log("READ_I2C " + args[1] + " = 0x" + I2C_Read(register).ToString("X2"));
+                    break;
+                case "SCAN_DEVICES":
+                    for (byte address = 0x03; address <= 0x77; address++)
+                        if (Board_Command(CMD_I2C_READ, address, 0x00)[2] == 1)
+                            Script_Log("I2C device at 0x" + address.ToString("X2"));
+                    break;
+                case "ELOAD_A_ISET": Select_Item(cbxELOAD_A_iset, args[1]); break;
+                case "ELOAD_B_ISET": Select_Item(cbxELOAD_B_iset, args[1]); break;
+                case "CLEAR_INT0": I2C_Write(0x05, 0xFF); break;
+                case "CLEAR_INT1": I2C_Write(0x08, 0xFF); break;
+                case "CLEAR_INT3": I2C_Write(0x0E, 0xFF); break;
+                case "CLEAR_INT4": I2C_Write(0x11, 0xFF); break;
+                case "DELAY": Thread.Sleep(int.Parse(args[1])); break;
+                case "PWRON": chbxPWRON.Checked = Script_Pin(PIN_PWRON, args[1]) == 0; break;
+                case "GPIO1": Pin_Write(PIN_GPIO1, Script_Pin(PIN_GPIO1, args[1])); break;
+                case "GPIO2": Pin_Write(PIN_GPIO2, Script_Pin(PIN_GPIO2, args[1])); break;
+                case "TIMESTAMP": Script_Log(DateTime.Now.ToString()); break;
+                case "DUMP_SWREGS": Read_Registers(SW_REGS, Log_Register); break;
+                case "DUMP_LINREGS": Read_Registers(LIN_REGS, Log_Register); break;
+                case "DUMP_OTPREGS":
+                case "EXTRACT_OTP": Read_OTP(Log_Register); break;
+                case "GET_TARGET": Script_Log("TARGET = " + lblTarget.Text); break;
+                default:
+                    if (rail < 0 || rail > 9) throw new ArgumentException("unknown command");
+                    Set_Supply(rail, args[1], args[2]);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Sets a supply through its tab's control, writes the register, reads it back.
+        /// </summary>
+        private void Set_Supply(int Rail, string Param, string Value)
+        {
+            Control control = Rail < 3 ? (Control)PF3001_SW_FUNC : PF3001_LIN_FUNC;
+            Func<byte, byte> register_read = Rail < 3 ? (Func<byte, byte>)PF3001_SW_FUNC.Register_Read : PF3001_LIN_FUNC.Register_Read;
+            Action<byte, byte> register_write = Rail < 3 ? (Action<byte, byte>)PF3001_SW_FUNC.Register_Write : PF3001_LIN_FUNC.Register_Write;
+            byte register = METER_REGS[Rail];
+            switch (Param)
+            {
+                case "VOUT":
+                    Set_Property(control, RAILS[Rail] + "_strVout", Value);
+                    if (Get_Property(control, RAILS[Rail] + "_strVout").ToString() != Value)
+                    {
+                        register_write(register, I2C_Read(register));
+                        throw new ArgumentException("not a VOUT of " + RAILS[Rail]);
+                    }
+                    break;
+                case "ENABLE": Set_Property(control, RAILS[Rail] + "_Enable", Script_Bool(Value, "ON", "OFF")); break;
+                case "ILIMIT": Set_Property(control, RAILS[Rail] + "_Ilimit", Script_Bool(Value, "1.5x", "2.0x")); register += 4; break;
+                case "MODE_NORM": Set_Property(control, RAILS[Rail] + "_strNormal_Mode", Value); register += 3; break;
+                case "MODE_STBY":
+                    register += 3;
+                    _MODE_CODEC.SW2_Mode_Register = register_read(register);
+                    _MODE_CODEC.SW2_strStandby_Mode = Value;
+                    register_write(register, _MODE_CODEC.SW2_Mode_Register);
+                    break;
+                default: throw new ArgumentException("unknown parameter");
+            }
+            I2C_Write(register, register_read(register));
+            register_write(register, I2C_Read(register));
+            Script_Log(RAILS[Rail] + " " + Param + " = " + Value);
+        }
+
+        /// <summary>
+        /// Measures a rail, or reads a supply's, the OTP's or an interrupt's state freshly from the board.
+        /// </summary>
+        private string Script_Value(string Source, string Param)
+        {
+            int rail = Array.IndexOf(RAILS, Source);
+            if (Param == "VSENSE" && rail >= 0)
+                return Meter_Read((byte)rail).ToString("0.000") + " V";
+            if (Source == "INT")
+            {
+                Read_Interrupts();
+                for (int i = 0; i < INT_FLAGS.GetLength(0); i++)
+                    if (INT_FLAGS[i, 0] == Param) return Get_Property(PF3001_INT_FUNC, INT_FLAGS[i, 1]).ToString().ToUpper();
+                throw new ArgumentException("unknown interrupt");
+            }
+            for (int i = 0; i < LOG_PARAMS.GetLength(0); i++)
+            {
+                if (LOG_PARAMS[i, 0] != Param || rail < 0 || rail > 9) continue;
+                Control control;
+                if (Param.StartsWith("OTP_"))
+                {
+                    Read_Configuration();
+                    control = PF3001_OTP_CONFIG;
+                }
+                else if (rail < 3)
+                {
+                    Read_Registers(new byte[] { METER_REGS[rail], (byte)(METER_REGS[rail] + 3), (byte)(METER_REGS[rail] + 4) }, PF3001_SW_FUNC.Register_Write);
+                    control = PF3001_SW_FUNC;
+                }
+                else
+                {
+                    Read_Registers(new byte[] { METER_REGS[rail] }, PF3001_LIN_FUNC.Register_Write);
+                    control = PF3001_LIN_FUNC;
+                }
+                object value = Get_Property(control, Source + LOG_PARAMS[i, 1]);
+                return value is byte ? "0x" + ((byte)value).ToString("X2") : value.ToString();
+            }
+            throw new ArgumentException("unknown parameter");
+        }
+
+        /// <summary>
+        /// TEST:src:VSENSE:cond:limit: or TEST:INT:flag:TRUE/FALSE
+        /// </summary>
+        private void Run_Test(string[] args)
+        {
+            bool pass;
+            string value;
+            if (args[1] == "INT")
+            {
+                value = Script_Value(args[1], args[2]);
+                pass = value == args[3].ToUpper();
+            }
+            else
+            {
+                int rail = Array.IndexOf(RAILS, args[1]);
+                if (rail < 0 || args[2] != "VSENSE") throw new ArgumentException("unknown test");
+                double measured = Meter_Read((byte)rail);
+                double limit = double.Parse(args[4], System.Globalization.CultureInfo.InvariantCulture);
+                switch (args[3])
+                {
+                    case "!=": pass = measured != limit; break;
+                    case "=": pass = measured == limit; break;
+                    case ">": pass = measured > limit; break;
+                    case "<": pass = measured < limit; break;
+                    case ">=": pass = measured >= limit; break;
+                    case "<=": pass = measured <= limit; break;
+                    default: throw new ArgumentException("unknown condition");
+                }
+                value = measured.ToString("0.000") + " " + args[3] + " " + args[4];
+            }
+            Script_Log((pass ? "PASS: " : "FAIL: ") + args[1] + " " + args[2] + " = " + value);
+        }
+
+        private void Log_Register(byte Register, byte Data)
+        {
+            Script_Log("0x" + Register.ToString("X2") + " = 0x" + Data.ToString("X2"));
+        }
+
+        // HIGH, LOW or TOGGLE (the pin's present level inverted)
+        private byte Script_Pin(byte Pin, string Level)
+        {
+            if (Level == "TOGGLE") return (byte)(1 - Pin_Read(Pin));
+            return (byte)(Script_Bool(Level, "HIGH", "LOW") ? 1 : 0);
+        }
+
+        private static bool Script_Bool(string Value, string True, string False)
+        {
+            if (Value != True && Value != False) throw new ArgumentException(Value + " is neither " + True + " nor " + False);
+            return Value == True;
+        }
+
+        private static void Select_Item(ComboBox Box, string Item)
+        {
+            if (!Box.Items.Contains(Item)) throw new ArgumentException("not in the list");
+            Box.SelectedItem = Item;
+        }
+
+        private static object Get_Property(Control Owner, string Name)
+        {
+            System.Reflection.PropertyInfo property = Owner.GetType().GetProperty(Name);
+            if (property == null) throw new ArgumentException("no " + Name);
+            return property.GetValue(Owner, null);
+        }
+
+        private static void Set_Property(Control Owner, string Name, object Value)
+        {
+            System.Reflection.PropertyInfo property = Owner.GetType().GetProperty(Name);
+            if (property == null) throw new ArgumentException("no " + Name);
+            property.SetValue(Owner, Value, null);
         }
 
         #endregion

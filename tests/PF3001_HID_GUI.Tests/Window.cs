@@ -67,6 +67,34 @@ namespace PF3001_HID_GUI.Tests
             Click("btnI2CByteWrite");
         }
 
+        /// <summary>
+        /// Acts on the next modal dialog the window opens, from inside its message loop.
+        /// </summary>
+        public void On_Dialog(Action<Form> act)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with a path.
+        /// </summary>
+        public void On_File_Dialog(string path)
+        {
+            On_Dialog(d =>
+            {
+                d.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
+                ((Button)d.AcceptButton).PerformClick();
+            });
+        }
+
         public void Dispose()
         {
             Form.Dispose();
