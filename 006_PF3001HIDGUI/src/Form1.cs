@@ -74,8 +74,8 @@ namespace PF3001_HID_GUI
         }
 
         private byte _TARGET;
-        private readonly System.Windows.Forms.Timer _POLL_TIMER = new System.Windows.Forms.Timer { Interval = 500 };
-        private readonly System.Windows.Forms.Timer _METERS_TIMER = new System.Windows.Forms.Timer { Interval = 1000 };
+        private readonly System.Windows.Forms.Timer _POLL_TIMER;
+        private readonly System.Windows.Forms.Timer _METERS_TIMER;
         private byte[] _REPLY = new byte[REPORT_LENGTH];
         private readonly AutoResetEvent _REPLY_EVENT = new AutoResetEvent(false);
 
@@ -155,7 +155,10 @@ namespace PF3001_HID_GUI
             PF3001_INT_FUNC.INT4_D5_MaskBit_Clicked += INT4_Mask_Clicked;
             PF3001_INT_FUNC.INT4_ALL_MaskBit_Clicked += INT4_Mask_Clicked;
 
+            // In components, so they stop with the window
+            _POLL_TIMER = new System.Windows.Forms.Timer(components) { Interval = 500 };
             _POLL_TIMER.Tick += PollTimer_Tick;
+            _METERS_TIMER = new System.Windows.Forms.Timer(components) { Interval = 1000 };
             _METERS_TIMER.Tick += MetersTimer_Tick;
         }
 
@@ -294,6 +297,10 @@ namespace PF3001_HID_GUI
             btnScriptRun.Enabled = enabled;
             btnREADint.Enabled = chbxPOLLint.Enabled = enabled;
             btnReadMeters.Visible = btnReadMeters.Enabled = enabled;
+            chbxPOLLint.Checked &= enabled;
+            _POLL_TIMER.Enabled &= enabled;
+            chbxLiveMeters.Checked &= enabled;
+            _METERS_TIMER.Enabled &= enabled;
             chbxLiveMeters.Visible = chbxLiveMeters.Enabled = enabled;
             lblMetersLED.Visible = enabled;
         }

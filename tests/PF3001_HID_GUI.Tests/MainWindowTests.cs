@@ -28,11 +28,13 @@ namespace PF3001_HID_GUI.Tests
             using (var w = new Window())
             {
                 var port = (UsbLibrary.UsbHidPort)typeof(Form1).GetField("usbHidPort1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.Form);
+                w.Click("chbxPOLLint");
                 port.VendorId = 0;
                 port.CheckDevicePresent();
                 Assert.Contains(w.Lines("lbxLog"), l => l.Contains("removed"));
                 Assert.False(w.Find<CheckBox>("chbxEnableTarget").Enabled);
                 Assert.False(w.Find<GroupBox>("gbxI2Ccomm").Enabled);
+                Assert.False(w.Find<CheckBox>("chbxPOLLint").Checked);
             }
         }
 
