@@ -5,21 +5,14 @@ namespace PF3001_Miscellaneous_Functional_Binary
 {
     partial class PF3001_MISC_FUNC_BIN_REGS
     {
-        private BIN_REG_BLOCK REG_1;
-        private BIN_REG_BLOCK REG_2;
-        private BIN_REG_BLOCK REG_3;
-        private BIN_REG_BLOCK REG_4;
         private BIN_REG_BLOCK REG_5;
 
         #region Component Designer generated code
 
+        // REG_1..REG_4 come from the base
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.REG_1 = new BIN_REG_BLOCK(this, "REG_1", new Point(3, 3));
-            this.REG_2 = new BIN_REG_BLOCK(this, "REG_2", new Point(3, 108));
-            this.REG_3 = new BIN_REG_BLOCK(this, "REG_3", new Point(3, 213));
-            this.REG_4 = new BIN_REG_BLOCK(this, "REG_4", new Point(3, 318));
             this.REG_5 = new BIN_REG_BLOCK(this, "REG_5", new Point(3, 423));
             this.Name = "PF3001_MISC_FUNC_BIN_REGS";
             this.Size = new Size(526, 633);

@@ -1,9 +1,8 @@
 using System.Drawing;
-using PF3001_Linears_Functional_Binary;
 
-namespace PF3001_RAM_Functional_Binary
+namespace PF3001_Linears_Functional_Binary
 {
-    partial class PF3001_RAM_FUNC_BIN_REGS
+    partial class REG_FUNC_BIN_REGS
     {
         private BIN_REG_BLOCK REG_1;
         private BIN_REG_BLOCK REG_2;
@@ -19,7 +18,7 @@ namespace PF3001_RAM_Functional_Binary
             this.REG_2 = new BIN_REG_BLOCK(this, "REG_2", new Point(3, 108));
             this.REG_3 = new BIN_REG_BLOCK(this, "REG_3", new Point(3, 213));
             this.REG_4 = new BIN_REG_BLOCK(this, "REG_4", new Point(3, 318));
-            this.Name = "PF3001_RAM_FUNC_BIN_REGS";
+            this.Name = "REG_FUNC_BIN_REGS";
             this.Size = new Size(526, 636);
             this.ResumeLayout(false);
         }
