@@ -47,13 +47,13 @@ namespace PF3001_HID_GUI
         private static readonly byte[] SW1_REGS = { 0x20, 0x23, 0x24 };
         private static readonly byte[] SW2_REGS = { 0x35, 0x38, 0x39 };
         private static readonly byte[] SW3_REGS = { 0x3C, 0x3F, 0x40 };
-        private static readonly byte[] SW_REGS = { 0x20, 0x23, 0x24, 0x35, 0x38, 0x39, 0x3C, 0x3F, 0x40 };
+        private static readonly byte[] SW_REGS = SW1_REGS.Concat(SW2_REGS).Concat(SW3_REGS).ToArray();
         private static readonly byte[] VSNVS_REGS = { 0x6B };
         private static readonly byte[] LDO_REGS = { 0x6C, 0x6D, 0x6E, 0x6F, 0x70, 0x71 };
-        private static readonly byte[] LIN_REGS = { 0x6B, 0x6C, 0x6D, 0x6E, 0x6F, 0x70, 0x71 };
+        private static readonly byte[] LIN_REGS = VSNVS_REGS.Concat(LDO_REGS).ToArray();
         private static readonly byte[] MISC_VIEW_REGS = { 0x00, 0x03, 0x04, 0x1A, 0x1B };
         private static readonly byte[] RAM_REGS = { 0x1C, 0x1D, 0x1E, 0x1F };
-        private static readonly byte[] MISC_REGS = { 0x00, 0x03, 0x04, 0x1A, 0x1B, 0x1C, 0x1D, 0x1E, 0x1F };
+        private static readonly byte[] MISC_REGS = MISC_VIEW_REGS.Concat(RAM_REGS).ToArray();
         private static readonly byte[] INT_REGS = { 0x05, 0x06, 0x07, 0x08, 0x09, 0x0A, 0x0E, 0x0F, 0x10, 0x11, 0x12, 0x13 };
         private static readonly byte[] OTP_REGS = Enumerable.Range(0xA0, 0x60).Select(r => (byte)r).ToArray();
 
