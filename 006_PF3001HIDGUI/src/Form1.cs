@@ -883,7 +883,8 @@ namespace PF3001_HID_GUI
             Control control = Rail < 3 ? (Control)PF3001_SW_FUNC : PF3001_LIN_FUNC;
             Func<byte, byte> register_read = Rail < 3 ? (Func<byte, byte>)PF3001_SW_FUNC.Register_Read : PF3001_LIN_FUNC.Register_Read;
             Action<byte, byte> register_write = Rail < 3 ? (Action<byte, byte>)PF3001_SW_FUNC.Register_Write : PF3001_LIN_FUNC.Register_Write;
-            byte register = METER_REGS[Rail];
+            byte[] registers = Supply_Registers(Rail);
+            byte register = registers[0];
             switch (Param)
             {
                 case "VOUT":
@@ -895,10 +896,10 @@ namespace PF3001_HID_GUI
                     }
                     break;
                 case "ENABLE": Set_Property(control, RAILS[Rail] + "_Enable", Script_Bool(Value, "ON", "OFF")); break;
-                case "ILIMIT": Set_Property(control, RAILS[Rail] + "_Ilimit", Script_Bool(Value, "1.5x", "2.0x")); register += 4; break;
-                case "MODE_NORM": Set_Property(control, RAILS[Rail] + "_strNormal_Mode", Value); register += 3; break;
+                case "ILIMIT": Set_Property(control, RAILS[Rail] + "_Ilimit", Script_Bool(Value, "1.5x", "2.0x")); register = registers[2]; break;
+                case "MODE_NORM": Set_Property(control, RAILS[Rail] + "_strNormal_Mode", Value); register = registers[1]; break;
                 case "MODE_STBY":
-                    register += 3;
+                    register = registers[1];
                     _MODE_CODEC.SW2_Mode_Register = register_read(register);
                     _MODE_CODEC.SW2_strStandby_Mode = Value;
                     register_write(register, _MODE_CODEC.SW2_Mode_Register);
@@ -908,6 +909,12 @@ namespace PF3001_HID_GUI
             I2C_Write(register, register_read(register));
             register_write(register, I2C_Read(register));
             Script_Log(RAILS[Rail] + " " + Param + " = " + Value);
+        }
+
+        // A switcher's VOUT, MODE and CONFIG registers, or a linear's control register
+        private static byte[] Supply_Registers(int Rail)
+        {
+            return Rail < 3 ? new[] { SW1_REGS, SW2_REGS, SW3_REGS }[Rail] : new[] { METER_REGS[Rail] };
         }
 
         /// <summary>
@@ -936,12 +943,12 @@ namespace PF3001_HID_GUI
                 }
                 else if (rail < 3)
                 {
-                    Read_Registers(new byte[] { METER_REGS[rail], (byte)(METER_REGS[rail] + 3), (byte)(METER_REGS[rail] + 4) }, PF3001_SW_FUNC.Register_Write);
+                    Read_Registers(Supply_Registers(rail), PF3001_SW_FUNC.Register_Write);
                     control = PF3001_SW_FUNC;
                 }
                 else
                 {
-                    Read_Registers(new byte[] { METER_REGS[rail] }, PF3001_LIN_FUNC.Register_Write);
+                    Read_Registers(Supply_Registers(rail), PF3001_LIN_FUNC.Register_Write);
                     control = PF3001_LIN_FUNC;
                 }
                 object value = Get_Property(control, Source + LOG_PARAMS[i, 1]);
