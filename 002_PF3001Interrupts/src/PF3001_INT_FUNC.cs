@@ -569,9 +569,9 @@ namespace PF3001_Interrupts
                     chbxINT1maskD4.Checked = true;
                 else chbxINT1maskD4.Checked = false;
 
-                // The All box test uses 0x1b, which covers bits 0, 1, 3 and 4, so it shows checked
+                // The All box test uses 0x19, which covers bits 0, 3 and 4, so it shows checked
                 // when any of those bits is set.
-                if ((byte)(INT1.INT1_Mask_Register & 0x1b) > 0)
+                if ((byte)(INT1.INT1_Mask_Register & 0x19) > 0)
                     chbxINT1maskALL.Checked = true;
                 else chbxINT1maskALL.Checked = false;
             }
@@ -759,9 +759,9 @@ namespace PF3001_Interrupts
                     chbxINT3maskD7.Checked = true;
                 else chbxINT3maskD7.Checked = false;
 
-                // The All box test uses 0xc5, which covers bits 0, 2, 6 and 7, so it shows checked
+                // The All box test uses 0xc4, which covers bits 2, 6 and 7, so it shows checked
                 // when any of those bits is set.
-                if ((byte)(INT3.INT3_Mask_Register & 0xc5) > 0)
+                if ((byte)(INT3.INT3_Mask_Register & 0xc4) > 0)
                     chbxINT3maskALL.Checked = true;
                 else chbxINT3maskALL.Checked = false;
             }
@@ -1378,10 +1378,11 @@ namespace PF3001_Interrupts
 
         /// <summary>
         /// The blink handler is attached on Load, so the timer only toggles the indicator once the
-        /// control has loaded.
+        /// control has loaded; its ticks are raised on the control's thread.
         /// </summary>
         private void PF3001_INT_FUNC_Load(object sender, EventArgs e)
         {
+            BlinkTimer.SynchronizingObject = this;
             BlinkTimer.Elapsed += new ElapsedEventHandler(OnBlinkTimeout);
         }
 
@@ -1397,10 +1398,12 @@ namespace PF3001_Interrupts
         private System.Timers.Timer BlinkTimer = new System.Timers.Timer(500);
 
         /// <summary>
-        /// Flips the indicator on every tick; INTB_State decides whether the timer runs at all.
+        /// Flips the indicator on every tick; INTB_State decides whether the timer runs at all,
+        /// and a tick queued before the line was released leaves the indicator off.
         /// </summary>
         private void OnBlinkTimeout(Object source, ElapsedEventArgs e)
         {
+            if (_INTB_STATE == false) return;
 
             if (INTB_LED_State == true)
             {
@@ -1640,14 +1643,14 @@ namespace PF3001_Interrupts
 
         public event EventHandler INT1_ALL_ClearStatus_Clicked;
         /// <summary>
-        /// One-shot like the INT0 Clear All box; the value ORed in is 0x1b, which covers bits 0, 1,
-        /// 3 and 4.
+        /// One-shot like the INT0 Clear All box; the value ORed in is 0x19, which covers bits 0, 3
+        /// and 4.
         /// </summary>
         private void chbxINT1statusALL_Click(object sender, EventArgs e)
         {
             if (chbxINT1statusALL.Checked == true)
             {
-                INT1_Status |= 0x1b;
+                INT1_Status |= 0x19;
                 chbxINT1statusALL.Checked = false;
             }
 
@@ -1690,14 +1693,14 @@ namespace PF3001_Interrupts
 
         public event EventHandler INT1_ALL_MaskBit_Clicked;
         /// <summary>
-        /// Checked ORs in 0x1b and unchecked zeroes the whole byte; the three bit boxes are set to
+        /// Checked ORs in 0x19 and unchecked zeroes the whole byte; the three bit boxes are set to
         /// match.
         /// </summary>
         private void chbxINT1maskALL_Click(object sender, EventArgs e)
         {
             if (chbxINT1maskALL.Checked == true)
             {
-                INT1_Mask |= 0x1b;
+                INT1_Mask |= 0x19;
                 chbxINT1maskD0.Checked = true;
                 chbxINT1maskD3.Checked = true;
                 chbxINT1maskD4.Checked = true;
@@ -1752,14 +1755,14 @@ namespace PF3001_Interrupts
 
         public event EventHandler INT3_ALL_ClearStatus_Clicked;
         /// <summary>
-        /// One-shot like the INT0 Clear All box; the value ORed in is 0xc5, which covers bits 0, 2,
-        /// 6 and 7.
+        /// One-shot like the INT0 Clear All box; the value ORed in is 0xc4, which covers bits 2, 6
+        /// and 7.
         /// </summary>
         private void chbxINT3statusALL_Click(object sender, EventArgs e)
         {
             if (chbxINT3statusALL.Checked == true)
             {
-                INT3_Status |= 0xc5;
+                INT3_Status |= 0xc4;
                 chbxINT3statusALL.Checked = false;
             }
 
@@ -1802,14 +1805,14 @@ namespace PF3001_Interrupts
 
         public event EventHandler INT3_ALL_MaskBit_Clicked;
         /// <summary>
-        /// Checked ORs in 0xc5 and unchecked zeroes the whole byte; the three bit boxes are set to
+        /// Checked ORs in 0xc4 and unchecked zeroes the whole byte; the three bit boxes are set to
         /// match.
         /// </summary>
         private void chbxINT3maskALL_Click(object sender, EventArgs e)
         {
             if (chbxINT3maskALL.Checked == true)
             {
-                INT3_Mask |= 0xc5;
+                INT3_Mask |= 0xc4;
                 chbxINT3maskD2.Checked = true;
                 chbxINT3maskD6.Checked = true;
                 chbxINT3maskD7.Checked = true;

@@ -1966,7 +1966,8 @@ namespace PF3001_Configuration
             float Yl = 0;
             float C = 0;
 
-            // Pens, brushes and fonts created here are not kept between calls.
+            // Pens, brushes and fonts created here are not kept between calls; the finally block
+            // releases them.
             Pen GridPen = new Pen(this.Plot_Grid_Color, 1.0F);
             Font Font1  = new Font("Tahoma", 8, FontStyle.Regular); //point font
             Brush Brush = new SolidBrush(Plot_Axis_Color); //general drawing brush
@@ -2634,6 +2635,8 @@ namespace PF3001_Configuration
                 {
                     bGraph.Dispose();
                 }
+                foreach (IDisposable gdi in new IDisposable[] { GridPen, Font1, Brush, Font2, Font3, Font4, GreenPen, FuchsiaPen, BackPen, WhitePen, WhiteBrush })
+                    gdi.Dispose();
             }
 
             //Update PictureBox:
@@ -2650,6 +2653,7 @@ namespace PF3001_Configuration
         /// </summary>
         private void chbxSW1show_CheckedChanged(object sender, EventArgs e)
         {
+            _SW1_PLOT_ENABLED = chbxSW1show.Checked;
             if (chbxSW1show.Checked == true)
             {
                 pboxSW1.BackColor = this.SW1_Color;
@@ -2663,6 +2667,7 @@ namespace PF3001_Configuration
 
         private void chbxSW2show_CheckedChanged(object sender, EventArgs e)
         {
+            _SW2_PLOT_ENABLED = chbxSW2show.Checked;
             if (chbxSW2show.Checked == true)
             {
                 pboxSW2.BackColor = this.SW2_Color;           
@@ -2676,6 +2681,7 @@ namespace PF3001_Configuration
 
         private void chbxSW3show_CheckedChanged(object sender, EventArgs e)
         {
+            _SW3_PLOT_ENABLED = chbxSW3show.Checked;
             if (chbxSW3show.Checked == true)
             {
                 pboxSW3.BackColor = this.SW3_Color;

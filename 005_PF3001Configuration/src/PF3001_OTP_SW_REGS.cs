@@ -224,16 +224,15 @@ namespace PF3001_Configuration
             // The lookup depends on the current range flag as well as the step byte, so set the
             // range before reading.
             get { return (SW2Byte2dblVout(this._SW2_OTP_VOUT)); }
-            set { this._SW2_OTP_VOUT = SW2dblVout2Byte(value); }
+            set { SW2_OTP_Vout = SW2dblVout2Byte(value); }
         }
 
         public string SW2_OTP_strVout
         {
             get { return (SW2Byte2strVout(this._SW2_OTP_VOUT)); }
-            // The conversion also sets the range flag and bit 3 as a side effect. Only the
-            // unpacked step is assigned here, so bits 2:0 of the raw register keep their old
-            // value.
-            set { this._SW2_OTP_VOUT = SW2strVout2Byte(value); }
+            // The conversion also sets the range flag and bit 3 as a side effect; SW2_OTP_Vout
+            // then puts the step into bits 2:0.
+            set { SW2_OTP_Vout = SW2strVout2Byte(value); }
         }
 
         public byte SW2_OTP_Frequency
@@ -285,9 +284,8 @@ namespace PF3001_Configuration
         public double SW3_OTP_dblVout
         {
             get { return (SW3Byte2dblVout(this._SW3_OTP_VOUT_REG)); }
-            // The result is not masked, so an input below 0.900 or above 1.650 stores a value
-            // outside 0x00 to 0x0F.
-            set { this._SW3_OTP_VOUT_REG = SW3dblVout2Byte(value); }
+            // Goes through the masked byte setter, so the result stays inside 0x00 to 0x0F.
+            set { SW3_OTP_Vout_Register = SW3dblVout2Byte(value); }
         }
 
         public string SW3_OTP_strVout
@@ -459,8 +457,8 @@ namespace PF3001_Configuration
 
         /// <summary>
         /// Values above 3.3 are clamped to 3.3. Exact equality picks out the two fixed codes.
-        /// Anything else is a linear step, for example (1.2 - 0.7) / 0.025 = 20 = 0x14. The cast
-        /// truncates, so a result like 19.9999 gives 0x13.
+        /// Anything else is a linear step, for example (1.2 - 0.7) / 0.025 = 20 = 0x14, rounded to
+        /// the nearest step so a result like 19.9999 still gives 0x14.
         /// </summary>
         public byte SW1_dblVout2Byte(double volts)
         {
@@ -468,7 +466,7 @@ namespace PF3001_Configuration
             if (volts > 3.3) volts = 3.3;
             if (volts == 3.3) bytbuf = 0x1F;
             else if (volts == 1.8) bytbuf = 0x1E;
-            else bytbuf = (byte)((volts - 0.700) / 0.025);
+            else bytbuf = (byte)Math.Round((volts - 0.700) / 0.025);
             return bytbuf;
         }
 
@@ -636,11 +634,12 @@ namespace PF3001_Configuration
         }
 
         /// <summary>
-        /// Uses a 0.700 base and a 25 mV step. The cast truncates toward zero.
+        /// Looks the value up in the SW2 tables through its text, so it also selects the range; a
+        /// value not in either table gives step 0.
         /// </summary>
         public byte SW2dblVout2Byte(double volts)
         {
-            return ((byte)((volts - 0.700) / 0.025));
+            return SW2strVout2Byte(volts.ToString("0.000", CultureInfo.InvariantCulture));
         }
 
         public string SW3Byte2strVout(byte volts)
@@ -706,12 +705,12 @@ namespace PF3001_Configuration
         }
 
         /// <summary>
-        /// The inverse of SW3Byte2dblVout with truncation. For example, 1.399 V gives 9 (1.350 V)
-        /// and not 10.
+        /// The inverse of SW3Byte2dblVout, rounded to the nearest step. For example, 1.399 V gives
+        /// 10 (1.400 V).
         /// </summary>
         public byte SW3dblVout2Byte(double volts)
         {
-            return ((byte)((volts - 0.900) / 0.050));
+            return ((byte)Math.Round((volts - 0.900) / 0.050));
         }
 
         /// <summary>

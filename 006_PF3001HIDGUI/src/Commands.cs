@@ -480,7 +480,10 @@ namespace PF3001_HID_GUI
             }
             else
             {
+                // The hidden param box is emptied, so an interrupt picked before is not joined into
+                // the supply's TEST line.
                 cbxTESTparam.Visible = false;
+                cbxTESTparam.Text = "";
                 cbxCondition.Visible = true;
                 cbxTEST.Items.Clear();
                 cbxTEST.Items.Add("VSENSE");
@@ -522,10 +525,10 @@ namespace PF3001_HID_GUI
             // combo text before it is read. SelectionChangeCommitted fires only on a user pick, so
             // setting Text from code does not emit a TEST line.
             cbxTEST.Text = cbs.SelectedItem.ToString();
-            // This emits "TEST:source:param:value", e.g. "TEST:INT:POWER_ON:TRUE". For a non-INT
-            // source it also fires when VSENSE is picked, with an empty param field
-            // ("TEST:SW1::VSENSE"), before a condition or limit is chosen.
-            Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + ":" + cbxTESTparam.Text + ":" + cbxTEST.Text + (char)0x0D + (char)0x0A;
+            // This emits "TEST:source:param:value", e.g. "TEST:INT:POWER_ON:TRUE". A non-INT
+            // source's line comes from the limit box on Return instead.
+            if (cbxTESTsource.Text == "INT")
+                Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + ":" + cbxTESTparam.Text + ":" + cbxTEST.Text + (char)0x0D + (char)0x0A;
 
         }
 
@@ -570,7 +573,7 @@ namespace PF3001_HID_GUI
                     }
                     // This line differs from the committed-selection path: the source and param
                     // are joined with no ':' between them, and the line ends with a trailing ':'.
-                    // For a non-INT source, cbxTESTparam is hidden and its text is usually empty,
+                    // For a non-INT source, cbxTESTparam is hidden and its text is empty,
                     // giving e.g. "TEST:SW1:VSENSE:>=:1.200:".
                     Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + cbxTESTparam.Text + ":" + cbxTEST.Text + condition + testvalue + ":" + (char)0x0D + (char)0x0A;
                 }

@@ -1491,7 +1491,7 @@ namespace PF3001_Switchers_Functional
 
         private void DrawSwitchingSupplies()
         {
-            // These pens, brushes and fonts are created again on every redraw.
+            // These pens, brushes and fonts are created again on every redraw and released after it.
             Font fntSW1A = new Font("Tahoma", 11, FontStyle.Bold);
             Font fntSmall = new Font("Tahoma", 8, FontStyle.Bold);
             Font fntVout = new Font("Tahoma", 10, FontStyle.Regular);
@@ -1696,6 +1696,8 @@ namespace PF3001_Switchers_Functional
                 else
                     gobj.DrawString(SW3_Vout_Meter.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture) + " V", fntVout, gBrush, 170, starty + 38);
             }
+            foreach (IDisposable gdi in new IDisposable[] { fntSW1A, fntSmall, fntVout, wPen, wPenp, bPen, bPenp, gPen, gPenp, hPen, aPen, wBrush, bBrush, blBrush, rBrush, gBrush })
+                gdi.Dispose();
             // The drawing goes into the image, not onto the screen, so the picture box must be
             // invalidated to show the new frame.
             pboxSWrails.Invalidate();

@@ -102,15 +102,14 @@ namespace PF3001_Switchers_Functional
         public double SW2_dblVout
         {
             get { if (_SW2_VOUT_RANGE) return (SW2Byte2dblHVolts(_SW2_VOUT)); else return (SW2Byte2dblLVolts(_SW2_VOUT)); }
-            // These setters change only the 3-bit field and leave the register byte as it was,
-            // unlike SW2_Vout. A value that is not in the table becomes code 0, the lowest step of
-            // the current range.
-            set { if (_SW2_VOUT_RANGE) _SW2_VOUT = SW2dblHVolts2Byte(value); else _SW2_VOUT = SW2dblLVolts2Byte(value); }
+            // These setters go through SW2_Vout, so the register byte follows. A value that is not
+            // in the table becomes code 0, the lowest step of the current range.
+            set { if (_SW2_VOUT_RANGE) SW2_Vout = SW2dblHVolts2Byte(value); else SW2_Vout = SW2dblLVolts2Byte(value); }
         }
         public string SW2_strVout
         {
             get { if (_SW2_VOUT_RANGE) return (SW2Byte2strHVolts(_SW2_VOUT)); else return (SW2Byte2strLVolts(_SW2_VOUT)); }
-            set { if (_SW2_VOUT_RANGE) _SW2_VOUT = SW2strHVolts2Byte(value); else _SW2_VOUT = SW2strLVolts2Byte(value); }
+            set { if (_SW2_VOUT_RANGE) SW2_Vout = SW2strHVolts2Byte(value); else SW2_Vout = SW2strLVolts2Byte(value); }
         }
 
         #endregion
@@ -156,12 +155,12 @@ namespace PF3001_Switchers_Functional
             // own Vstby range bit. A standby register whose range differs from the output
             // register's is shown on the other scale.
             get { if (_SW2_VOUT_RANGE) return (SW2Byte2dblHVolts(_SW2_VSTBY)); else return (SW2Byte2dblLVolts(_SW2_VSTBY)); }
-            set { if (_SW2_VOUT_RANGE) _SW2_VSTBY = SW2dblHVolts2Byte(value); else _SW2_VSTBY = SW2dblLVolts2Byte(value); }
+            set { if (_SW2_VOUT_RANGE) SW2_Vstby = SW2dblHVolts2Byte(value); else SW2_Vstby = SW2dblLVolts2Byte(value); }
         }
         public string SW2_strVstby
         {
             get { if (_SW2_VOUT_RANGE) return (SW2Byte2strHVolts(_SW2_VSTBY)); else return (SW2Byte2strLVolts(_SW2_VSTBY)); }
-            set { if (_SW2_VOUT_RANGE) _SW2_VSTBY = SW2strHVolts2Byte(value); else _SW2_VSTBY = SW2strLVolts2Byte(value); }
+            set { if (_SW2_VOUT_RANGE) SW2_Vstby = SW2strHVolts2Byte(value); else SW2_Vstby = SW2strLVolts2Byte(value); }
         }
         #endregion
 
@@ -204,12 +203,12 @@ namespace PF3001_Switchers_Functional
             // The off voltage is also decoded with the output register's range bit, so Voff_Range
             // has no effect on the value shown here.
             get { if (_SW2_VOUT_RANGE) return (SW2Byte2dblHVolts(_SW2_VOFF)); else return (SW2Byte2dblLVolts(_SW2_VOFF)); }
-            set { if (_SW2_VOUT_RANGE) _SW2_VOFF = SW2dblHVolts2Byte(value); else _SW2_VOFF = SW2dblLVolts2Byte(value); }
+            set { if (_SW2_VOUT_RANGE) SW2_Voff = SW2dblHVolts2Byte(value); else SW2_Voff = SW2dblLVolts2Byte(value); }
         }
         public string SW2_strVoff
         {
             get { if (_SW2_VOUT_RANGE) return (SW2Byte2strHVolts(_SW2_VOFF)); else return (SW2Byte2strLVolts(_SW2_VOFF)); }
-            set { if (_SW2_VOUT_RANGE) _SW2_VOFF = SW2strHVolts2Byte(value); else _SW2_VOFF = SW2strLVolts2Byte(value); }
+            set { if (_SW2_VOUT_RANGE) SW2_Voff = SW2strHVolts2Byte(value); else SW2_Voff = SW2strLVolts2Byte(value); }
         }
 
         #endregion
@@ -240,10 +239,8 @@ namespace PF3001_Switchers_Functional
         public string SW2_strNormal_Mode
         {
             get { return (_SW2_MODE_NORM); }
-            // The whole mode register is rebuilt from the pair of mode names, so the OMODE bit
-            // 0x20 is cleared and _SW2_OMODE is left stale. Set SW2_OMode after changing either
-            // mode if it must stay set.
-            set { _SW2_MODE_NORM = value; _SW2_MODE_REG = strMode2Byte(_SW2_MODE_NORM + "|" + _SW2_MODE_STBY); }
+            // The mode nibble is rebuilt from the pair of mode names; the OMODE bit 0x20 is kept.
+            set { _SW2_MODE_NORM = value; _SW2_MODE_REG = (byte)(strMode2Byte(_SW2_MODE_NORM + "|" + _SW2_MODE_STBY) | (_SW2_MODE_REG & 0x20)); }
         }
         public string SW2_strStandby_Mode
         {
@@ -251,7 +248,7 @@ namespace PF3001_Switchers_Functional
             // A pair that strMode2Byte does not list, such as "PWM|OFF" reached from a different
             // standby mode, falls to its default. For example, "OFF|APS" becomes 0x00, and the
             // register then reads back as "OFF|OFF".
-            set { _SW2_MODE_STBY = value; _SW2_MODE_REG = strMode2Byte(_SW2_MODE_NORM + "|" + _SW2_MODE_STBY); }
+            set { _SW2_MODE_STBY = value; _SW2_MODE_REG = (byte)(strMode2Byte(_SW2_MODE_NORM + "|" + _SW2_MODE_STBY) | (_SW2_MODE_REG & 0x20)); }
         }
 
         public bool SW2_OMode
@@ -567,10 +564,9 @@ namespace PF3001_Switchers_Functional
         {
             byte b = 0x00;
 
-            // The match uses the text of ToString("0.000") under the current culture. Where the
-            // decimal separator is a comma, 3.3 formats as "3,300", no case matches, and the
-            // result is 0x00.
-            switch (volts.ToString("0.000"))
+            // The match uses the text of ToString("0.000") under the invariant culture, so 3.3
+            // formats as "3.300" under any locale.
+            switch (volts.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture))
             {
                 case "2.500": b = 0x00; break;
                 case "2.800": b = 0x01; break;
@@ -589,7 +585,7 @@ namespace PF3001_Switchers_Functional
         {
             byte b = 0x00;
 
-            switch (volts.ToString("0.000"))
+            switch (volts.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture))
             {
                 case "1.500": b = 0x00; break;
                 case "1.550": b = 0x01; break;

@@ -217,9 +217,8 @@ namespace PF3001_Switchers_Functional
             {
                 _SW3_MODE_NORM = value;
 
-                // Rebuilding the whole register from the mode pair replaces the stored byte, so
-                // bit 5 (OMODE) is cleared here while _SW3_OMODE keeps its old value.
-                _SW3_MODE_REG = this.strMode2Byte(_SW3_MODE_NORM + "|" + _SW3_MODE_STBY);
+                // The mode nibble is rebuilt from the mode pair; bit 5 (OMODE) is kept.
+                _SW3_MODE_REG = (byte)(this.strMode2Byte(_SW3_MODE_NORM + "|" + _SW3_MODE_STBY) | (_SW3_MODE_REG & 0x20));
             }
 
         }
@@ -235,9 +234,8 @@ namespace PF3001_Switchers_Functional
             {
                 _SW3_MODE_STBY = value;
 
-                // As with the normal mode, this assignment rewrites the full register and drops
-                // bit 5 without updating _SW3_OMODE.
-                _SW3_MODE_REG = this.strMode2Byte(_SW3_MODE_NORM + "|" + _SW3_MODE_STBY);
+                // As with the normal mode, bit 5 (OMODE) is kept.
+                _SW3_MODE_REG = (byte)(this.strMode2Byte(_SW3_MODE_NORM + "|" + _SW3_MODE_STBY) | (_SW3_MODE_REG & 0x20));
             }
 
         }
@@ -585,9 +583,10 @@ namespace PF3001_Switchers_Functional
         {
             byte bytVout = 0x00;
 
-            // Only the upper end is clamped. The result is rounded to the nearest step, so 1.12
+            // Both ends are clamped. The result is rounded to the nearest step, so 1.12
             // becomes code 4 (1.100).
             if (volts > 1.650) volts = 1.650;
+            if (volts < 0.900) volts = 0.900;
             bytVout = (byte)Math.Round((volts - 0.900) / 0.050);
 
             return bytVout;

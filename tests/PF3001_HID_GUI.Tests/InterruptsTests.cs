@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using PF3001_Interrupts;
 using Xunit;
@@ -115,8 +116,8 @@ namespace PF3001_HID_GUI.Tests
 
         [Theory]
         [InlineData(INT0, 0x3F)]
-        [InlineData(INT1, 0x1B)]
-        [InlineData(INT3, 0xC5)]
+        [InlineData(INT1, 0x19)]
+        [InlineData(INT3, 0xC4)]
         [InlineData(INT4, 0x3F)]
         public void AllBoxesSetTheGroupBitsAndMaskAllOffClearsTheMask(string group, int all)
         {
@@ -135,6 +136,24 @@ namespace PF3001_HID_GUI.Tests
                     Assert.True(Find<CheckBox>(ctl, "chbxINT" + g.N + "maskD" + d).Checked);
                 Click(maskAll);
                 Assert.Equal(0, ctl.Register_Read((byte)(g.Status + 1)));
+            }
+        }
+
+        [Fact]
+        public void The_intb_light_blinks_on_the_window_thread()
+        {
+            using (var form = new Form())
+            using (var ctl = new PF3001_INT_FUNC())
+            {
+                form.Controls.Add(ctl);
+                form.Show();
+                int window = Thread.CurrentThread.ManagedThreadId, blink = 0;
+                Find<Label>(ctl, "lblINTBled").BackColorChanged += (s, e) => blink = Thread.CurrentThread.ManagedThreadId;
+                ctl.INTB_State = true;
+                blink = 0;
+                for (int i = 0; i < 150 && blink == 0; i++) { Application.DoEvents(); Thread.Sleep(10); }
+                ctl.INTB_State = false;
+                Assert.Equal(window, blink);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,11 +65,12 @@ namespace PF3001_HID_GUI.Tests
         {
             using (var w = new Window())
             {
-                var log = Run(w, "VLDO4:VOUT:3.000", "VLDO4:ENABLE:ON", "LOG:VLDO4:ENABLE", "SW2:MODE_NORM:PWM", "SW2:MODE_STBY:OFF",
+                var log = Run(w, "VLDO4:VOUT:3.000", "VLDO4:ENABLE:ON", "LOG:VLDO4:ENABLE", "SW2:VOUT:3.000", "SW2:MODE_NORM:PWM", "SW2:MODE_STBY:OFF",
                     "LOG:SW2:MODE_REGISTER", "SW3:ILIMIT:1.5x", "LOG:SW3:ILIMIT", "LOG:SW1:OTP_VOUT", "LOG:VBUS:VSENSE",
                     "READ_I2C:0x00", "SCAN_DEVICES:", "ELOAD_B_ISET:250", "GPIO1:HIGH", "DELAY:10", "GET_TARGET:",
                     "DUMP_LINREGS:", "EXTRACT_OTP:EVB", "TIMESTAMP:", "CLEAR_INT0:");
                 Assert.Equal(0x1C, w.Read(0x71));
+                Assert.Equal(0x0B, w.Read(0x35));
                 Assert.Contains("VLDO4 ENABLE = ON", log);
                 Assert.Contains("SW2 MODE_REGISTER = 0x01", log);
                 Assert.Contains("SW3 ILIMIT = 1.5x", log);
@@ -140,6 +142,29 @@ namespace PF3001_HID_GUI.Tests
                 });
                 w.Click("btnCommands");
                 Assert.Equal("GET_TARGET:\r\nTIMESTAMP:", w.Text("tbxScript"));
+            }
+        }
+
+        [Fact]
+        public void Commands_dialog_writes_a_supply_test_after_an_interrupt_test_was_begun()
+        {
+            using (var w = new Window())
+            {
+                w.Find<TextBox>("tbxScript").Text = "";
+                w.On_Dialog(d =>
+                {
+                    Func<string, Control> find = name => d.Controls.Find(name, true).Single();
+                    var source = (ComboBox)find("cbxTESTsource");
+                    source.SelectedIndex = source.Items.IndexOf("INT");
+                    ((ComboBox)find("cbxTESTparam")).SelectedIndex = 0;
+                    source.SelectedIndex = 0;
+                    ((ComboBox)find("cbxCondition")).SelectedIndex = 4;
+                    find("tbxTESTlimit").Text = "1.2";
+                    Window.Raise(find("tbxTESTlimit"), "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Window.Raise(find("btnDone"), "OnClick");
+                });
+                w.Click("btnCommands");
+                Assert.Equal("TEST:SW1:VSENSE:>=:1.200:\r\n", w.Text("tbxScript"));
             }
         }
     }

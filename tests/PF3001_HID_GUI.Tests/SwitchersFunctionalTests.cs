@@ -49,5 +49,35 @@ namespace PF3001_HID_GUI.Tests
             sw.SW1_Ilimit = false;
             Assert.Equal(0x14, sw.Register_Read(0x24));
         }
+
+        [Fact]
+        public void Sw2_and_sw3_setters_write_their_registers_and_keep_omode()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                var sw = new PF3001_SW_FUNC();
+                sw.Register_Write(0x35, 0x0F);      // high range, 3.300
+                sw.SW2_strVout = "3.000";
+                Assert.Equal(0x0B, sw.Register_Read(0x35));
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                sw.SW2_dblVout = 2.85;
+                Assert.Equal(0x0A, sw.Register_Read(0x35));
+
+                sw.Register_Write(0x38, 0x28);      // OMODE, APS|APS
+                sw.SW2_strNormal_Mode = "PWM";
+                Assert.Equal(0x26, sw.Register_Read(0x38));
+                sw.Register_Write(0x3F, 0x28);
+                sw.SW3_strNormal_Mode = "PWM";
+                Assert.Equal(0x26, sw.Register_Read(0x3F));
+
+                sw.SW3_dblVout = 0.85;
+                Assert.Equal(0x00, sw.Register_Read(0x3C));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }
