@@ -559,7 +559,7 @@ namespace PF3001_HID_GUI
                     // "1.2" becomes "1.200" whatever the Windows locale. A comma decimal or
                     // non-numeric text throws FormatException, which the catch shows in a message
                     // box; in that case no line is appended and the pink background stays.
-                    tbxTESTlimit.Text = double.Parse(tbxTESTlimit.Text, CultureInfo.InvariantCulture).ToString("0.000");
+                    tbxTESTlimit.Text = double.Parse(tbxTESTlimit.Text, NumberStyles.Float, CultureInfo.InvariantCulture).ToString("0.000", CultureInfo.InvariantCulture);
                     tbxTESTlimit.BackColor = Color.White;
                     if(cbxTESTsource.Text == "INT")
                     {

@@ -974,7 +974,7 @@ namespace PF3001_HID_GUI
                 int rail = Array.IndexOf(RAILS, args[1]);
                 if (rail < 0 || args[2] != "VSENSE") throw new ArgumentException("unknown test");
                 double measured = Meter_Read((byte)rail);
-                double limit = double.Parse(args[4], System.Globalization.CultureInfo.InvariantCulture);
+                double limit = double.Parse(args[4], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
                 switch (args[3])
                 {
                     case "!=": pass = measured != limit; break;

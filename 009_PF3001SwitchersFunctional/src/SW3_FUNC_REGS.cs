@@ -737,9 +737,9 @@ namespace PF3001_Switchers_Functional
 
         public string Byte2strFsw(byte fsw)
         {
-            string strfsw = "";
+            string strfsw = "1.0";
 
-            // Code 0x03 has no entry and returns an empty string.
+            // Code 0x03 has no entry and reads as "1.0", as for SW1 and SW2.
             switch (fsw)
             {
                 case 0x00: strfsw = "1.0"; break;

@@ -34,7 +34,7 @@ namespace PF3001_HID_GUI.Tests
             using (var w = new Window())
             {
                 var log = Run(w, "TEST:SW1:VSENSE:>=:1.100:", "TEST:VLDO4:VSENSE:>:1.000:", "SW9:VOUT:1.000",
-                    "SW1:VOUT:9.999", "TEST:INT:POWER_ON:FALSE", "PWRON:TOGGLE", "PWRON:TOGGLE", "TEST:INT:POWER_ON:TRUE");
+                    "SW1:VOUT:9.999", "TEST:INT:POWER_ON:FALSE", "PWRON:TOGGLE", "PWRON:TOGGLE", "TEST:INT:POWER_ON:TRUE", "TEST:SW1:VSENSE:<=:1,500:");
                 Assert.StartsWith("PASS: SW1 VSENSE = 1.200", log[0]);
                 Assert.StartsWith("FAIL: VLDO4 VSENSE = 0.000", log[1]);
                 Assert.StartsWith("ERROR line 3", log[2]);
@@ -42,6 +42,7 @@ namespace PF3001_HID_GUI.Tests
                 Assert.Equal(0x14, w.Read(0x20));
                 Assert.Equal("PASS: INT POWER_ON = FALSE", log[4]);
                 Assert.Equal("PASS: INT POWER_ON = TRUE", log[5]);
+                Assert.StartsWith("ERROR line 9", log[6]);
             }
         }
 
@@ -148,8 +149,11 @@ namespace PF3001_HID_GUI.Tests
         [Fact]
         public void Commands_dialog_writes_a_supply_test_after_an_interrupt_test_was_begun()
         {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             using (var w = new Window())
+            try
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 w.Find<TextBox>("tbxScript").Text = "";
                 w.On_Dialog(d =>
                 {
@@ -165,6 +169,10 @@ namespace PF3001_HID_GUI.Tests
                 });
                 w.Click("btnCommands");
                 Assert.Equal("TEST:SW1:VSENSE:>=:1.200:\r\n", w.Text("tbxScript"));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
     }

@@ -51,7 +51,7 @@ namespace PF3001_HID_GUI.Tests
         }
 
         [Fact]
-        public void Sw2_and_sw3_setters_write_their_registers_and_keep_omode()
+        public void Sw2_and_sw3_setters_write_their_registers_and_registers_decode()
         {
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             try
@@ -73,6 +73,8 @@ namespace PF3001_HID_GUI.Tests
 
                 sw.SW3_dblVout = 0.85;
                 Assert.Equal(0x00, sw.Register_Read(0x3C));
+                sw.Register_Write(0x40, 0x0C);      // frequency code 3
+                Assert.Equal("1.0", sw.SW3_strFrequency);
             }
             finally
             {
