@@ -1536,8 +1536,8 @@ namespace PF3001_Linears_Functional
             // afterwards. Resizing the picture box later does not resize the bitmap.
             if (pboxLINrails.Image == null) pboxLINrails.Image = new Bitmap(pboxLINrails.Width, pboxLINrails.Height);
 
-            // Only the Graphics object is disposed here. The fonts, pens and brushes created above
-            // are not.
+            // The Graphics object is disposed here, the fonts, pens and brushes created above after
+            // drawing.
             using (Graphics gpGraph = (Graphics.FromImage(pboxLINrails.Image)))
             {
                 gpGraph.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -1776,6 +1776,9 @@ namespace PF3001_Linears_Functional
                 gpGraph.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, 42 + pnl_dy, 60, 18);
                 gpGraph.DrawString(VSNVS_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, meterIcon, 170, 42 + pnl_dy);
             }
+            foreach (IDisposable gdi in new IDisposable[] { FontTitle, FontSubTitle, FontLbl, railPen, box_white_rail, railPen_disabled, box_black_rail,
+                    gray_rail, box_gray_rail, rail, arrowcap, whiteIcon, blackIcon, meterIcon, disabledIcon, grayIcon })
+                gdi.Dispose();
 
             // Drawing into the Image does not repaint the picture box by itself, so this forces
             // the new bitmap to show.

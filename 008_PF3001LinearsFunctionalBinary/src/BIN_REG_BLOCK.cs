@@ -316,6 +316,7 @@ namespace PF3001_Linears_Functional_Binary
             }
 
             Labels.Invalidate();
+            _MaskCharFont.Dispose(); _LabelFont.Dispose(); _LabelBrush.Dispose(); _Color.Dispose();
         }
 
         #endregion //Block_Mask

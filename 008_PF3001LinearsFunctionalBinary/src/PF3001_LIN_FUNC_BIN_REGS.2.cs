@@ -373,7 +373,7 @@ namespace PF3001_Linears_Functional_Binary
                 if (VLDO2.VLDO2_Enable == true)
                     return "ENABLED";
                 else
-                    return "DISBLED";
+                    return "DISABLED";
             }
         }
 
@@ -781,7 +781,7 @@ namespace PF3001_Linears_Functional_Binary
                 if (VCC_SD.VCC_SD_Enable == true)
                     return "ENABLED";
                 else
-                    return "DISBLED";
+                    return "DISABLED";
             }
         }
 
@@ -1174,7 +1174,7 @@ namespace PF3001_Linears_Functional_Binary
                 if (V33.V33_Enable == true)
                     return "ENABLED";
                 else
-                    return "DISBLED";
+                    return "DISABLED";
             }
         }
 
@@ -1509,7 +1509,7 @@ namespace PF3001_Linears_Functional_Binary
                 if (VLDO3.VLDO3_Enable == true)
                     return "ENABLED";
                 else
-                    return "DISBLED";
+                    return "DISABLED";
             }
         }
 

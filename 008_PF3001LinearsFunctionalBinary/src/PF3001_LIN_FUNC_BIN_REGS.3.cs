@@ -208,7 +208,7 @@ namespace PF3001_Linears_Functional_Binary
 			{
 				// Reflects the regulator's current enable state, which is last set through
 				// LIN6_Register_Value.
-				if (VLDO4.VLDO4_Enable){ return "ENABLED"; } else { return "DISBLED"; }
+				if (VLDO4.VLDO4_Enable){ return "ENABLED"; } else { return "DISABLED"; }
 			}
 		}
 
@@ -557,8 +557,7 @@ namespace PF3001_Linears_Functional_Binary
         {
             float _Width = pboxLIN1_Labels.Width;
             float _Height = pboxLIN1_Labels.Height;
-            // The fonts and brushes are made on every call and never disposed, so each redraw
-            // leaves GDI objects to the finalizer.
+            // The fonts and brushes are made on every call and disposed at its end.
             Font _MaskCharFont = new Font("Tahoma", 12, FontStyle.Bold);
             Font _LabelFont = new Font("Tahoma", 7, FontStyle.Bold);
 
@@ -695,6 +694,7 @@ namespace PF3001_Linears_Functional_Binary
             // Drawing into the Image does not repaint the control, so Invalidate is needed to show
             // the new strip.
             pboxLIN1_Labels.Invalidate();
+            _MaskCharFont.Dispose(); _LabelFont.Dispose(); _LabelBrush.Dispose(); _Color.Dispose();
 
         }
         //*****************************************************************************
@@ -833,6 +833,7 @@ namespace PF3001_Linears_Functional_Binary
             }
 
             pboxLIN2_Labels.Invalidate();
+            _MaskCharFont.Dispose(); _LabelFont.Dispose(); _LabelBrush.Dispose(); _Color.Dispose();
 
         }
         //*****************************************************************************
@@ -971,6 +972,7 @@ namespace PF3001_Linears_Functional_Binary
             }
 
             pboxLIN3_Labels.Invalidate();
+            _MaskCharFont.Dispose(); _LabelFont.Dispose(); _LabelBrush.Dispose(); _Color.Dispose();
 
         }
         //*****************************************************************************
@@ -1109,6 +1111,7 @@ namespace PF3001_Linears_Functional_Binary
             }
 
             pboxLIN4_Labels.Invalidate();
+            _MaskCharFont.Dispose(); _LabelFont.Dispose(); _LabelBrush.Dispose(); _Color.Dispose();
 
         }
 

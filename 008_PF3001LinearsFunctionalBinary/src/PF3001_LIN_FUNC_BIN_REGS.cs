@@ -297,7 +297,7 @@ namespace PF3001_Linears_Functional_Binary
                 if (VLDO1.VLDO1_Enable)
                     return "ENABLED";
                 else
-                    return "DISBLED";
+                    return "DISABLED";
             }
         }
         public Color LIN1_GroupValue_Color
