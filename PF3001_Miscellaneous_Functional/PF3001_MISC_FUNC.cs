@@ -73,7 +73,7 @@ namespace PF3001_Miscellaneous_Functional
             Miscellaneous_Enabled = false;
         }
  /*************************************************
-  * BUSINESS
+  * PROPERTIES
   * 
   * Miscellaneous_Enabled
   * Device_ID
