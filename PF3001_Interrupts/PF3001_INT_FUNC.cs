@@ -192,27 +192,27 @@ namespace PF3001_Interrupts
                 this.INT0.INT0_Status_Register = value;
                 // Setting Checked from code does not raise the checkbox Click event, so repainting
                 // here never re-enters the click handlers or fires the public events.
-                if ((byte)(INT0.INT0_Status_Register & 0x01) > 0)
+                if ((INT0.INT0_Status_Register & 0x01) > 0)
                     chbxINT0statusD0.Checked = true;
                 else chbxINT0statusD0.Checked = false;
 
-                if ((byte)(INT0.INT0_Status_Register & 0x02) > 0)
+                if ((INT0.INT0_Status_Register & 0x02) > 0)
                     chbxINT0statusD1.Checked = true;
                 else chbxINT0statusD1.Checked = false;
 
-                if ((byte)(INT0.INT0_Status_Register & 0x04) > 0)
+                if ((INT0.INT0_Status_Register & 0x04) > 0)
                     chbxINT0statusD2.Checked = true;
                 else chbxINT0statusD2.Checked = false;
 
-                if ((byte)(INT0.INT0_Status_Register & 0x08) > 0)
+                if ((INT0.INT0_Status_Register & 0x08) > 0)
                     chbxINT0statusD3.Checked = true;
                 else chbxINT0statusD3.Checked = false;
 
-                if ((byte)(INT0.INT0_Status_Register & 0x10) > 0)
+                if ((INT0.INT0_Status_Register & 0x10) > 0)
                     chbxINT0statusD4.Checked = true;
                 else chbxINT0statusD4.Checked = false;
 
-                if ((byte)(INT0.INT0_Status_Register & 0x20) > 0)
+                if ((INT0.INT0_Status_Register & 0x20) > 0)
                     chbxINT0statusD5.Checked = true;
                 else chbxINT0statusD5.Checked = false;
             }
@@ -228,33 +228,33 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.INT0_Mask_Register = value;
-                if ((byte)(INT0.INT0_Mask_Register & 0x01) > 0)
+                if ((INT0.INT0_Mask_Register & 0x01) > 0)
                     chbxINT0maskD0.Checked = true;
                 else chbxINT0maskD0.Checked = false;
 
-                if ((byte)(INT0.INT0_Mask_Register & 0x02) > 0)
+                if ((INT0.INT0_Mask_Register & 0x02) > 0)
                     chbxINT0maskD1.Checked = true;
                 else chbxINT0maskD1.Checked = false;
 
-                if ((byte)(INT0.INT0_Mask_Register & 0x04) > 0)
+                if ((INT0.INT0_Mask_Register & 0x04) > 0)
                     chbxINT0maskD2.Checked = true;
                 else chbxINT0maskD2.Checked = false;
 
-                if ((byte)(INT0.INT0_Mask_Register & 0x08) > 0)
+                if ((INT0.INT0_Mask_Register & 0x08) > 0)
                     chbxINT0maskD3.Checked = true;
                 else chbxINT0maskD3.Checked = false;
 
-                if ((byte)(INT0.INT0_Mask_Register & 0x10) > 0)
+                if ((INT0.INT0_Mask_Register & 0x10) > 0)
                     chbxINT0maskD4.Checked = true;
                 else chbxINT0maskD4.Checked = false;
 
-                if ((byte)(INT0.INT0_Mask_Register & 0x20) > 0)
+                if ((INT0.INT0_Mask_Register & 0x20) > 0)
                     chbxINT0maskD5.Checked = true;
                 else chbxINT0maskD5.Checked = false;
 
                 // The All box shows checked when any of bits 0 to 5 is set, not only when all are.
                 // Example: 0x01 checks it, 0x00 clears it.
-                if ((byte)(INT0.INT0_Mask_Register & 0x3f) > 0)
+                if ((INT0.INT0_Mask_Register & 0x3f) > 0)
                     chbxINT0maskALL.Checked = true;
                 else chbxINT0maskALL.Checked = false;
             }
@@ -269,27 +269,27 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.INT0_Sense_Register = value;
-                if ((byte)(INT0.INT0_Sense_Register & 0x01) > 0)
+                if ((INT0.INT0_Sense_Register & 0x01) > 0)
                     ledINT0senseD0.BackColor = Color.Red;
                 else ledINT0senseD0.BackColor = Color.Maroon;
 
-                if ((byte)(INT0.INT0_Sense_Register & 0x02) > 0)
+                if ((INT0.INT0_Sense_Register & 0x02) > 0)
                     ledINT0senseD1.BackColor = Color.Red;
                 else ledINT0senseD1.BackColor = Color.Maroon;
 
-                if ((byte)(INT0.INT0_Sense_Register & 0x04) > 0)
+                if ((INT0.INT0_Sense_Register & 0x04) > 0)
                     ledINT0senseD2.BackColor = Color.Red;
                 else ledINT0senseD2.BackColor = Color.Maroon;
 
-                if ((byte)(INT0.INT0_Sense_Register & 0x08) > 0)
+                if ((INT0.INT0_Sense_Register & 0x08) > 0)
                     ledINT0senseD3.BackColor = Color.Red;
                 else ledINT0senseD3.BackColor = Color.Maroon;
 
-                if ((byte)(INT0.INT0_Sense_Register & 0x10) > 0)
+                if ((INT0.INT0_Sense_Register & 0x10) > 0)
                     ledINT0senseD4.BackColor = Color.Red;
                 else ledINT0senseD4.BackColor = Color.Maroon;
 
-                if ((byte)(INT0.INT0_Sense_Register & 0x20) > 0)
+                if ((INT0.INT0_Sense_Register & 0x20) > 0)
                     ledINT0senseD5.BackColor = Color.Red;
                 else ledINT0senseD5.BackColor = Color.Maroon;
             }
@@ -306,7 +306,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Status_PowerOn = value;
-                if ((byte)(INT0_Status & 0x01) > 0)
+                if ((INT0_Status & 0x01) > 0)
                     chbxINT0statusD0.Checked = true;
                 else chbxINT0statusD0.Checked = false;
             }
@@ -318,7 +318,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Status_LowVoltage = value;
-                if ((byte)(INT0_Status & 0x02) > 0)
+                if ((INT0_Status & 0x02) > 0)
                     chbxINT0statusD1.Checked = true;
                 else chbxINT0statusD1.Checked = false;
             }
@@ -330,7 +330,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Status_110C_Thermal = value;
-                if ((byte)(INT0_Status & 0x04) > 0)
+                if ((INT0_Status & 0x04) > 0)
                     chbxINT0statusD2.Checked = true;
                 else chbxINT0statusD2.Checked = false;
             }
@@ -342,7 +342,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Status_120C_Thermal = value;
-                if ((byte)(INT0_Status & 0x08) > 0)
+                if ((INT0_Status & 0x08) > 0)
                     chbxINT0statusD3.Checked = true;
                 else chbxINT0statusD3.Checked = false;
             }
@@ -354,7 +354,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Status_125C_Thermal = value;
-                if ((byte)(INT0_Status & 0x10) > 0)
+                if ((INT0_Status & 0x10) > 0)
                     chbxINT0statusD4.Checked = true;
                 else chbxINT0statusD4.Checked = false;
             }
@@ -366,7 +366,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Status_130C_Thermal = value;
-                if ((byte)(INT0_Status & 0x20) > 0)
+                if ((INT0_Status & 0x20) > 0)
                     chbxINT0statusD5.Checked = true;
                 else chbxINT0statusD5.Checked = false;
             }
@@ -384,7 +384,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Mask_PowerOn = value;
-                if ((byte)(INT0_Mask & 0x01) > 0)
+                if ((INT0_Mask & 0x01) > 0)
                     chbxINT0maskD0.Checked = true;
                 else chbxINT0maskD0.Checked = false;
             }
@@ -396,7 +396,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Mask_LowVoltage = value;
-                if ((byte)(INT0_Mask & 0x02) > 0)
+                if ((INT0_Mask & 0x02) > 0)
                     chbxINT0maskD1.Checked = true;
                 else chbxINT0maskD1.Checked = false;
             }
@@ -408,7 +408,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Mask_110C_Thermal = value;
-                if ((byte)(INT0_Mask & 0x04) > 0)
+                if ((INT0_Mask & 0x04) > 0)
                     chbxINT0maskD2.Checked = true;
                 else chbxINT0maskD2.Checked = false;
             }
@@ -420,7 +420,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Mask_120C_Thermal = value;
-                if ((byte)(INT0_Mask & 0x08) > 0)
+                if ((INT0_Mask & 0x08) > 0)
                     chbxINT0maskD3.Checked = true;
                 else chbxINT0maskD3.Checked = false;
             }
@@ -432,7 +432,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Mask_125C_Thermal = value;
-                if ((byte)(INT0_Mask & 0x10) > 0)
+                if ((INT0_Mask & 0x10) > 0)
                     chbxINT0maskD4.Checked = true;
                 else chbxINT0maskD4.Checked = false;
             }
@@ -444,7 +444,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Mask_130C_Thermal = value;
-                if ((byte)(INT0_Mask & 0x20) > 0)
+                if ((INT0_Mask & 0x20) > 0)
                     chbxINT0maskD5.Checked = true;
                 else chbxINT0maskD5.Checked = false;
             }
@@ -473,7 +473,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Sense_LowVoltage = value;
-                if ((byte)(INT0.INT0_Sense_Register & 0x02) > 0)
+                if ((INT0.INT0_Sense_Register & 0x02) > 0)
                     ledINT0senseD1.BackColor = Color.Red;
                 else ledINT0senseD1.BackColor = Color.Maroon;
             }
@@ -485,7 +485,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Sense_110C_Thermal = value;
-                if ((byte)(INT0.INT0_Sense_Register & 0x04) > 0)
+                if ((INT0.INT0_Sense_Register & 0x04) > 0)
                     ledINT0senseD2.BackColor = Color.Red;
                 else ledINT0senseD2.BackColor = Color.Maroon;
             }
@@ -497,7 +497,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Sense_120C_Thermal = value;
-                if ((byte)(INT0.INT0_Sense_Register & 0x08) > 0)
+                if ((INT0.INT0_Sense_Register & 0x08) > 0)
                     ledINT0senseD3.BackColor = Color.Red;
                 else ledINT0senseD3.BackColor = Color.Maroon;
             }
@@ -509,7 +509,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Sense_125C_Thermal = value;
-                if ((byte)(INT0.INT0_Sense_Register & 0x10) > 0)
+                if ((INT0.INT0_Sense_Register & 0x10) > 0)
                     ledINT0senseD4.BackColor = Color.Red;
                 else ledINT0senseD4.BackColor = Color.Maroon;
             }
@@ -521,7 +521,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT0.Sense_130C_Thermal = value;
-                if ((byte)(INT0.INT0_Sense_Register & 0x20) > 0)
+                if ((INT0.INT0_Sense_Register & 0x20) > 0)
                     ledINT0senseD5.BackColor = Color.Red;
                 else ledINT0senseD5.BackColor = Color.Maroon;
             }
@@ -537,15 +537,15 @@ namespace PF3001_Interrupts
             set
             {
                 this.INT1.INT1_Status_Register = value;
-                if ((byte)(INT1.INT1_Status_Register & 0x01) > 0)
+                if ((INT1.INT1_Status_Register & 0x01) > 0)
                     chbxINT1statusD0.Checked = true;
                 else chbxINT1statusD0.Checked = false;
 
-                if ((byte)(INT1.INT1_Status_Register & 0x08) > 0)
+                if ((INT1.INT1_Status_Register & 0x08) > 0)
                     chbxINT1statusD3.Checked = true;
                 else chbxINT1statusD3.Checked = false;
 
-                if ((byte)(INT1.INT1_Status_Register & 0x10) > 0)
+                if ((INT1.INT1_Status_Register & 0x10) > 0)
                     chbxINT1statusD4.Checked = true;
                 else chbxINT1statusD4.Checked = false;
             }
@@ -557,21 +557,21 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.INT1_Mask_Register = value;
-                if ((byte)(INT1.INT1_Mask_Register & 0x01) > 0)
+                if ((INT1.INT1_Mask_Register & 0x01) > 0)
                     chbxINT1maskD0.Checked = true;
                 else chbxINT1maskD0.Checked = false;
 
-                if ((byte)(INT1.INT1_Mask_Register & 0x08) > 0)
+                if ((INT1.INT1_Mask_Register & 0x08) > 0)
                     chbxINT1maskD3.Checked = true;
                 else chbxINT1maskD3.Checked = false;
 
-                if ((byte)(INT1.INT1_Mask_Register & 0x10) > 0)
+                if ((INT1.INT1_Mask_Register & 0x10) > 0)
                     chbxINT1maskD4.Checked = true;
                 else chbxINT1maskD4.Checked = false;
 
                 // The All box test uses 0x19, which covers bits 0, 3 and 4, so it shows checked
                 // when any of those bits is set.
-                if ((byte)(INT1.INT1_Mask_Register & 0x19) > 0)
+                if ((INT1.INT1_Mask_Register & 0x19) > 0)
                     chbxINT1maskALL.Checked = true;
                 else chbxINT1maskALL.Checked = false;
             }
@@ -586,15 +586,15 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.INT1_Sense_Register = value;
-                if ((byte)(INT1.INT1_Sense_Register & 0x01) > 0)
+                if ((INT1.INT1_Sense_Register & 0x01) > 0)
                     ledINT1senseD0.BackColor = Color.Red;
                 else ledINT1senseD0.BackColor = Color.Maroon;
 
-                if ((byte)(INT1.INT1_Sense_Register & 0x08) > 0)
+                if ((INT1.INT1_Sense_Register & 0x08) > 0)
                     ledINT1senseD3.BackColor = Color.Red;
                 else ledINT1senseD3.BackColor = Color.Maroon;
 
-                if ((byte)(INT1.INT1_Sense_Register & 0x10) > 0)
+                if ((INT1.INT1_Sense_Register & 0x10) > 0)
                     ledINT1senseD4.BackColor = Color.Red;
                 else ledINT1senseD4.BackColor = Color.Maroon;
             }
@@ -610,7 +610,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.Status_SW1A_OverCurrent = value;
-                if ((byte)(INT1_Status & 0x01) > 0)
+                if ((INT1_Status & 0x01) > 0)
                     chbxINT1statusD0.Checked = true;
                 else chbxINT1statusD0.Checked = false;
             }
@@ -622,7 +622,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.Status_SW2_OverCurrent = value;
-                if ((byte)(INT1_Status & 0x08) > 0)
+                if ((INT1_Status & 0x08) > 0)
                     chbxINT1statusD3.Checked = true;
                 else chbxINT1statusD3.Checked = false;
             }
@@ -634,7 +634,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.Status_SW3_OverCurrent = value;
-                if ((byte)(INT1_Status & 0x10) > 0)
+                if ((INT1_Status & 0x10) > 0)
                     chbxINT1statusD4.Checked = true;
                 else chbxINT1statusD4.Checked = false;
             }
@@ -649,7 +649,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.Mask_SW1A_OverCurrent = value;
-                if ((byte)(INT1_Mask & 0x01) > 0)
+                if ((INT1_Mask & 0x01) > 0)
                     chbxINT1maskD0.Checked = true;
                 else chbxINT1maskD0.Checked = false;
             }
@@ -661,7 +661,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.Mask_SW2_OverCurrent = value;
-                if ((byte)(INT1_Mask & 0x08) > 0)
+                if ((INT1_Mask & 0x08) > 0)
                     chbxINT1maskD3.Checked = true;
                 else chbxINT1maskD3.Checked = false;
             }
@@ -673,7 +673,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT1.Mask_SW3_OverCurrent = value;
-                if ((byte)(INT1_Mask & 0x10) > 0)
+                if ((INT1_Mask & 0x10) > 0)
                     chbxINT1maskD4.Checked = true;
                 else chbxINT1maskD4.Checked = false;
             }
@@ -727,15 +727,15 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.INT3_Status_Register = value;
-                if ((byte)(INT3.INT3_Status_Register & 0x04) > 0)
+                if ((INT3.INT3_Status_Register & 0x04) > 0)
                     chbxINT3statusD2.Checked = true;
                 else chbxINT3statusD2.Checked = false;
 
-                if ((byte)(INT3.INT3_Status_Register & 0x40) > 0)
+                if ((INT3.INT3_Status_Register & 0x40) > 0)
                     chbxINT3statusD6.Checked = true;
                 else chbxINT3statusD6.Checked = false;
 
-                if ((byte)(INT3.INT3_Status_Register & 0x80) > 0)
+                if ((INT3.INT3_Status_Register & 0x80) > 0)
                     chbxINT3statusD7.Checked = true;
                 else chbxINT3statusD7.Checked = false;
             }
@@ -747,21 +747,21 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.INT3_Mask_Register = value;
-                if ((byte)(INT3.INT3_Mask_Register & 0x04) > 0)
+                if ((INT3.INT3_Mask_Register & 0x04) > 0)
                     chbxINT3maskD2.Checked = true;
                 else chbxINT3maskD2.Checked = false;
 
-                if ((byte)(INT3.INT3_Mask_Register & 0x40) > 0)
+                if ((INT3.INT3_Mask_Register & 0x40) > 0)
                     chbxINT3maskD6.Checked = true;
                 else chbxINT3maskD6.Checked = false;
 
-                if ((byte)(INT3.INT3_Mask_Register & 0x80) > 0)
+                if ((INT3.INT3_Mask_Register & 0x80) > 0)
                     chbxINT3maskD7.Checked = true;
                 else chbxINT3maskD7.Checked = false;
 
                 // The All box test uses 0xc4, which covers bits 2, 6 and 7, so it shows checked
                 // when any of those bits is set.
-                if ((byte)(INT3.INT3_Mask_Register & 0xc4) > 0)
+                if ((INT3.INT3_Mask_Register & 0xc4) > 0)
                     chbxINT3maskALL.Checked = true;
                 else chbxINT3maskALL.Checked = false;
             }
@@ -776,15 +776,15 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.INT3_Sense_Register = value;
-                if ((byte)(INT3.INT3_Sense_Register & 0x04) > 0)
+                if ((INT3.INT3_Sense_Register & 0x04) > 0)
                     ledINT3senseD2.BackColor = Color.Red;
                 else ledINT3senseD2.BackColor = Color.Maroon;
 
-                if ((byte)(INT3.INT3_Sense_Register & 0x40) > 0)
+                if ((INT3.INT3_Sense_Register & 0x40) > 0)
                     ledINT3senseD6.BackColor = Color.Red;
                 else ledINT3senseD6.BackColor = Color.Maroon;
 
-                if ((byte)(INT3.INT3_Sense_Register & 0x80) > 0)
+                if ((INT3.INT3_Sense_Register & 0x80) > 0)
                     ledINT3senseD7.BackColor = Color.Red;
                 else ledINT3senseD7.BackColor = Color.Maroon;
             }
@@ -800,7 +800,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.Status_VPWRLDO_OverVoltage = value;
-                if ((byte)(INT3_Status & 0x04) > 0)
+                if ((INT3_Status & 0x04) > 0)
                     chbxINT3statusD2.Checked = true;
                 else chbxINT3statusD2.Checked = false;
             }
@@ -812,7 +812,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.Status_OTP_AutoBlow_Done = value;
-                if ((byte)(INT3_Status & 0x40) > 0)
+                if ((INT3_Status & 0x40) > 0)
                     chbxINT3statusD6.Checked = true;
                 else chbxINT3statusD6.Checked = false;
             }
@@ -824,7 +824,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.Status_OTP_ECC_Error = value;
-                if ((byte)(INT3_Status & 0x80) > 0)
+                if ((INT3_Status & 0x80) > 0)
                     chbxINT3statusD7.Checked = true;
                 else chbxINT3statusD7.Checked = false;
             }
@@ -840,7 +840,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.Mask_VPWRLDO_OverVoltage = value;
-                if ((byte)(INT3_Mask & 0x04) > 0)
+                if ((INT3_Mask & 0x04) > 0)
                     chbxINT3maskD2.Checked = true;
                 else chbxINT3maskD2.Checked = false;
             }
@@ -852,7 +852,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.Mask_OTP_AutoBlow_Done = value;
-                if ((byte)(INT3_Mask & 0x40) > 0)
+                if ((INT3_Mask & 0x40) > 0)
                     chbxINT3maskD6.Checked = true;
                 else chbxINT3maskD6.Checked = false;
             }
@@ -864,7 +864,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT3.Mask_OTP_ECC_Error = value;
-                if ((byte)(INT3_Mask & 0x80) > 0)
+                if ((INT3_Mask & 0x80) > 0)
                     chbxINT3maskD7.Checked = true;
                 else chbxINT3maskD7.Checked = false;
             }
@@ -919,27 +919,27 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.INT4_Status_Register = value;
-                if ((byte)(INT4.INT4_Status_Register & 0x01) > 0)
+                if ((INT4.INT4_Status_Register & 0x01) > 0)
                     chbxINT4statusD0.Checked = true;
                 else chbxINT4statusD0.Checked = false;
 
-                if ((byte)(INT4.INT4_Status_Register & 0x02) > 0)
+                if ((INT4.INT4_Status_Register & 0x02) > 0)
                     chbxINT4statusD1.Checked = true;
                 else chbxINT4statusD1.Checked = false;
 
-                if ((byte)(INT4.INT4_Status_Register & 0x04) > 0)
+                if ((INT4.INT4_Status_Register & 0x04) > 0)
                     chbxINT4statusD2.Checked = true;
                 else chbxINT4statusD2.Checked = false;
 
-                if ((byte)(INT4.INT4_Status_Register & 0x08) > 0)
+                if ((INT4.INT4_Status_Register & 0x08) > 0)
                     chbxINT4statusD3.Checked = true;
                 else chbxINT4statusD3.Checked = false;
 
-                if ((byte)(INT4.INT4_Status_Register & 0x10) > 0)
+                if ((INT4.INT4_Status_Register & 0x10) > 0)
                     chbxINT4statusD4.Checked = true;
                 else chbxINT4statusD4.Checked = false;
 
-                if ((byte)(INT4.INT4_Status_Register & 0x20) > 0)
+                if ((INT4.INT4_Status_Register & 0x20) > 0)
                     chbxINT4statusD5.Checked = true;
                 else chbxINT4statusD5.Checked = false;
             }
@@ -951,32 +951,32 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.INT4_Mask_Register = value;
-                if ((byte)(INT4.INT4_Mask_Register & 0x01) > 0)
+                if ((INT4.INT4_Mask_Register & 0x01) > 0)
                     chbxINT4maskD0.Checked = true;
                 else chbxINT4maskD0.Checked = false;
 
-                if ((byte)(INT4.INT4_Mask_Register & 0x02) > 0)
+                if ((INT4.INT4_Mask_Register & 0x02) > 0)
                     chbxINT4maskD1.Checked = true;
                 else chbxINT4maskD1.Checked = false;
 
-                if ((byte)(INT4.INT4_Mask_Register & 0x04) > 0)
+                if ((INT4.INT4_Mask_Register & 0x04) > 0)
                     chbxINT4maskD2.Checked = true;
                 else chbxINT4maskD2.Checked = false;
 
-                if ((byte)(INT4.INT4_Mask_Register & 0x08) > 0)
+                if ((INT4.INT4_Mask_Register & 0x08) > 0)
                     chbxINT4maskD3.Checked = true;
                 else chbxINT4maskD3.Checked = false;
 
-                if ((byte)(INT4.INT4_Mask_Register & 0x10) > 0)
+                if ((INT4.INT4_Mask_Register & 0x10) > 0)
                     chbxINT4maskD4.Checked = true;
                 else chbxINT4maskD4.Checked = false;
 
-                if ((byte)(INT4.INT4_Mask_Register & 0x20) > 0)
+                if ((INT4.INT4_Mask_Register & 0x20) > 0)
                     chbxINT4maskD5.Checked = true;
                 else chbxINT4maskD5.Checked = false;
 
                 // The All box shows checked when any of bits 0 to 5 is set.
-                if ((byte)(INT4.INT4_Mask_Register & 0x3f) > 0)
+                if ((INT4.INT4_Mask_Register & 0x3f) > 0)
                     chbxINT4maskALL.Checked = true;
                 else chbxINT4maskALL.Checked = false;
             }
@@ -988,27 +988,27 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.INT4_Sense_Register = value;
-                if ((byte)(INT4.INT4_Sense_Register & 0x01) > 0)
+                if ((INT4.INT4_Sense_Register & 0x01) > 0)
                     ledINT4senseD0.BackColor = Color.Red;
                 else ledINT4senseD0.BackColor = Color.Maroon;
 
-                if ((byte)(INT4.INT4_Sense_Register & 0x02) > 0)
+                if ((INT4.INT4_Sense_Register & 0x02) > 0)
                     ledINT4senseD1.BackColor = Color.Red;
                 else ledINT4senseD1.BackColor = Color.Maroon;
 
-                if ((byte)(INT4.INT4_Sense_Register & 0x04) > 0)
+                if ((INT4.INT4_Sense_Register & 0x04) > 0)
                     ledINT4senseD2.BackColor = Color.Red;
                 else ledINT4senseD2.BackColor = Color.Maroon;
 
-                if ((byte)(INT4.INT4_Sense_Register & 0x08) > 0)
+                if ((INT4.INT4_Sense_Register & 0x08) > 0)
                     ledINT4senseD3.BackColor = Color.Red;
                 else ledINT4senseD3.BackColor = Color.Maroon;
 
-                if ((byte)(INT4.INT4_Sense_Register & 0x10) > 0)
+                if ((INT4.INT4_Sense_Register & 0x10) > 0)
                     ledINT4senseD4.BackColor = Color.Red;
                 else ledINT4senseD4.BackColor = Color.Maroon;
 
-                if ((byte)(INT4.INT4_Sense_Register & 0x20) > 0)
+                if ((INT4.INT4_Sense_Register & 0x20) > 0)
                     ledINT4senseD5.BackColor = Color.Red;
                 else ledINT4senseD5.BackColor = Color.Maroon;
             }
@@ -1024,7 +1024,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Status_VLDO1_OverCurrent = value;
-                if ((byte)(INT4_Status & 0x01) > 0)
+                if ((INT4_Status & 0x01) > 0)
                     chbxINT4statusD0.Checked = true;
                 else chbxINT4statusD0.Checked = false;
             }
@@ -1036,7 +1036,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Status_VLDO2_OverCurrent = value;
-                if ((byte)(INT4_Status & 0x02) > 0)
+                if ((INT4_Status & 0x02) > 0)
                     chbxINT4statusD1.Checked = true;
                 else chbxINT4statusD1.Checked = false;
             }
@@ -1048,7 +1048,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Status_VCC_SD_OverCurrent = value;
-                if ((byte)(INT4_Status & 0x04) > 0)
+                if ((INT4_Status & 0x04) > 0)
                     chbxINT4statusD2.Checked = true;
                 else chbxINT4statusD2.Checked = false;
             }
@@ -1060,7 +1060,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Status_V33_OverCurrent = value;
-                if ((byte)(INT4_Status & 0x08) > 0)
+                if ((INT4_Status & 0x08) > 0)
                     chbxINT4statusD3.Checked = true;
                 else chbxINT4statusD3.Checked = false;
             }
@@ -1072,7 +1072,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Status_VLDO3_OverCurrent = value;
-                if ((byte)(INT4_Status & 0x10) > 0)
+                if ((INT4_Status & 0x10) > 0)
                     chbxINT4statusD4.Checked = true;
                 else chbxINT4statusD4.Checked = false;
             }
@@ -1084,7 +1084,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Status_VLDO4_OverCurrent = value;
-                if ((byte)(INT4_Status & 0x20) > 0)
+                if ((INT4_Status & 0x20) > 0)
                     chbxINT4statusD5.Checked = true;
                 else chbxINT4statusD5.Checked = false;
             }
@@ -1099,7 +1099,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Mask_VLDO1_OverCurrent = value;
-                if ((byte)(INT4_Mask & 0x01) > 0)
+                if ((INT4_Mask & 0x01) > 0)
                     chbxINT4maskD0.Checked = true;
                 else chbxINT4maskD0.Checked = false;
             }
@@ -1111,7 +1111,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Mask_VLDO2_OverCurrent = value;
-                if ((byte)(INT4_Mask & 0x02) > 0)
+                if ((INT4_Mask & 0x02) > 0)
                     chbxINT4maskD1.Checked = true;
                 else chbxINT4maskD1.Checked = false;
             }
@@ -1123,7 +1123,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Mask_VCC_SD_OverCurrent = value;
-                if ((byte)(INT4_Mask & 0x04) > 0)
+                if ((INT4_Mask & 0x04) > 0)
                     chbxINT4maskD2.Checked = true;
                 else chbxINT4maskD2.Checked = false;
             }
@@ -1135,7 +1135,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Mask_V33_OverCurrent = value;
-                if ((byte)(INT4_Mask & 0x08) > 0)
+                if ((INT4_Mask & 0x08) > 0)
                     chbxINT4maskD3.Checked = true;
                 else chbxINT4maskD3.Checked = false;
             }
@@ -1147,7 +1147,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Mask_VLDO3_OverCurrent = value;
-                if ((byte)(INT4_Mask & 0x10) > 0)
+                if ((INT4_Mask & 0x10) > 0)
                     chbxINT4maskD4.Checked = true;
                 else chbxINT4maskD4.Checked = false;
             }
@@ -1159,7 +1159,7 @@ namespace PF3001_Interrupts
             set
             {
                 INT4.Mask_VLDO4_OverCurrent = value;
-                if ((byte)(INT4_Mask & 0x20) > 0)
+                if ((INT4_Mask & 0x20) > 0)
                     chbxINT4maskD5.Checked = true;
                 else chbxINT4maskD5.Checked = false;
             }
