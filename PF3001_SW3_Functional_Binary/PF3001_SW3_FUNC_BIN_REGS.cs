@@ -3,11 +3,11 @@ using PF3001_Linears_Functional_Binary;
 namespace PF3001_SW3_Functional_Binary
 {
     /// <summary>
-    /// Binary view of the SW3 VOUT, MODE and CONFIG registers, decoded through 009's SW3_FUNC_REGS.
+    /// Binary view of the SW3 VOUT, MODE and CONFIG registers, decoded through the switchers' SW3_FUNC_REGS.
     /// </summary>
     public class PF3001_SW3_FUNC_BIN_REGS : SW_FUNC_BIN_REGS
     {
-        // 009's model, not the SW3_FUNC_REGS of this namespace
+        // The switchers' model (PF3001_Switchers_Functional), not the SW3_FUNC_REGS of this namespace
         PF3001_Switchers_Functional.SW3_FUNC_REGS SW3;
 
         public PF3001_SW3_FUNC_BIN_REGS() : base(0x3C, 0x3F, 0x40)
