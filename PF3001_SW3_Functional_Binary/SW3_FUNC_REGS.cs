@@ -343,12 +343,10 @@ namespace PF3001_SW3_Functional_Binary
 
         public double SW3Byte2dblVout(byte volts)
         {
-            double dblvolts;
             volts &= 0x0F;
             // Linear 50 mV steps from 0.900 V. For example 0x0A gives 10 × 0.05 + 0.9 = 1.40 V,
             // and 0x0F gives 1.65 V.
-            dblvolts = volts * 0.050 + 0.900;
-            return dblvolts;
+            return volts * 0.050 + 0.900;
         }
 
         /// <summary>
@@ -415,7 +413,6 @@ namespace PF3001_SW3_Functional_Binary
 
         public byte SW3dblVout2Byte(double volts)
         {
-            byte btemp;
             if (volts > 1.65)
             {
                 volts = 1.65;
@@ -428,8 +425,7 @@ namespace PF3001_SW3_Functional_Binary
             // then rounded to the nearest 50 mV step: 1.23 V gives 0.33 / 0.05 = 6.6, which rounds
             // to 7, which is 1.25 V. Math.Round on its own rounds exact midpoints to the even
             // step.
-            btemp = (byte)Math.Round((volts - 0.90) / 0.05);
-            return btemp;
+            return (byte)Math.Round((volts - 0.90) / 0.05);
         }
         /// <summary>
         /// Several pairs share one code, so this is not reversible. For example "OFF|PWM" stores
