@@ -1990,7 +1990,7 @@ namespace PF3001_Configuration
             string strVolts = "V";
 
             //Create/overwrite image for the graph:
-            if (pboxPLOTS.Image == null) { pboxPLOTS.Image = new Bitmap((int)pboxPLOTS.Width, (int)pboxPLOTS.Height); }
+            if (pboxPLOTS.Image == null) { pboxPLOTS.Image = new Bitmap(pboxPLOTS.Width, pboxPLOTS.Height); }
             // The Graphics object is released in the finally block, so a drawing exception still
             // frees it.
             Graphics bGraph = Graphics.FromImage(pboxPLOTS.Image);
@@ -2095,11 +2095,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_SW.SW1_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_SW.SW1_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(SW1_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_SW.SW1_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(SW1_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_SW.SW1_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(SW1_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_SW.SW1_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(SW1_Color), X - 6, C - 7);
                         }
 
                         // Slots above 11 put the info box to the left of the edge. At slot 12 the
@@ -2159,11 +2159,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_SW.SW2_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_SW.SW2_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(SW2_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_SW.SW2_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(SW2_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_SW.SW2_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(SW2_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_SW.SW2_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(SW2_Color), X - 6, C - 7);
                         }
 
                         if (OTP_SW.SW2_OTP_Sequence_Register > 11)
@@ -2220,11 +2220,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_SW.SW3_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_SW.SW3_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(SW3_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_SW.SW3_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(SW3_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_SW.SW3_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(SW3_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_SW.SW3_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(SW3_Color), X - 6, C - 7);
                         }
 
                         if (OTP_SW.SW3_OTP_Sequence_Register > 11)
@@ -2281,11 +2281,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (VLDO1_OTP_Sequence > 9)
                         {
-                            bGraph.DrawString(VLDO1_OTP_Sequence.ToString(), Font3, (Brush)new SolidBrush(VLDO1_Color), X - 9, C - 7);
+                            bGraph.DrawString(VLDO1_OTP_Sequence.ToString(), Font3, new SolidBrush(VLDO1_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(VLDO1_OTP_Sequence.ToString(), Font2, (Brush)new SolidBrush(VLDO1_Color), X - 6, C - 7);
+                            bGraph.DrawString(VLDO1_OTP_Sequence.ToString(), Font2, new SolidBrush(VLDO1_Color), X - 6, C - 7);
                         }
 
                         if (VLDO1_OTP_Sequence > 11)
@@ -2339,11 +2339,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_LIN.VLDO2_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_LIN.VLDO2_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(VLDO2_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_LIN.VLDO2_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(VLDO2_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_LIN.VLDO2_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(VLDO2_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_LIN.VLDO2_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(VLDO2_Color), X - 6, C - 7);
                         }
 
                         if (OTP_LIN.VLDO2_OTP_Sequence_Register > 11)
@@ -2397,11 +2397,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_LIN.VCC_SD_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_LIN.VCC_SD_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(VCC_SD_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_LIN.VCC_SD_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(VCC_SD_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_LIN.VCC_SD_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(VCC_SD_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_LIN.VCC_SD_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(VCC_SD_Color), X - 6, C - 7);
                         }
 
                         if (OTP_LIN.VCC_SD_OTP_Sequence_Register > 11)
@@ -2455,11 +2455,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_LIN.V33_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_LIN.V33_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(V33_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_LIN.V33_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(V33_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_LIN.V33_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(V33_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_LIN.V33_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(V33_Color), X - 6, C - 7);
                         }
 
                         if (OTP_LIN.V33_OTP_Sequence_Register > 11)
@@ -2513,11 +2513,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_LIN.VLDO3_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_LIN.VLDO3_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(VLDO3_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_LIN.VLDO3_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(VLDO3_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_LIN.VLDO3_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(VLDO3_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_LIN.VLDO3_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(VLDO3_Color), X - 6, C - 7);
                         }
 
                         if (OTP_LIN.VLDO3_OTP_Sequence_Register > 11)
@@ -2571,11 +2571,11 @@ namespace PF3001_Configuration
                         //print numbers
                         if (OTP_LIN.VLDO4_OTP_Sequence_Register > 9)
                         {
-                            bGraph.DrawString(OTP_LIN.VLDO4_OTP_Sequence_Register.ToString(), Font3, (Brush)new SolidBrush(VLDO4_Color), X - 9, C - 7);
+                            bGraph.DrawString(OTP_LIN.VLDO4_OTP_Sequence_Register.ToString(), Font3, new SolidBrush(VLDO4_Color), X - 9, C - 7);
                         }
                         else
                         {
-                            bGraph.DrawString(OTP_LIN.VLDO4_OTP_Sequence_Register.ToString(), Font2, (Brush)new SolidBrush(VLDO4_Color), X - 6, C - 7);
+                            bGraph.DrawString(OTP_LIN.VLDO4_OTP_Sequence_Register.ToString(), Font2, new SolidBrush(VLDO4_Color), X - 6, C - 7);
                         }
 
                         if (OTP_LIN.VLDO4_OTP_Sequence_Register > 11)
