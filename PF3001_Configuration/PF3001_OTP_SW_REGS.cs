@@ -137,7 +137,7 @@ namespace PF3001_Configuration
                 // Clearing bits 1:0 first means the new frequency replaces the old one rather than
                 // being ORed into it.
                 this._SW1_OTP_CONFIG_REG = (byte)(this._SW1_OTP_CONFIG_REG & 0xFC);
-                this._SW1_OTP_CONFIG_REG = (byte)(this._SW1_OTP_CONFIG_REG | (byte)this._SW1_FSW);
+                this._SW1_OTP_CONFIG_REG = (byte)(this._SW1_OTP_CONFIG_REG | this._SW1_FSW);
             }
         }
 
@@ -148,7 +148,7 @@ namespace PF3001_Configuration
             { 
                 this._SW1_FSW = Fsw2Byte(value);
                 this._SW1_OTP_CONFIG_REG = (byte)(this._SW1_OTP_CONFIG_REG & 0xFC);
-                this._SW1_OTP_CONFIG_REG = (byte)(this._SW1_OTP_CONFIG_REG | (byte)this._SW1_FSW);
+                this._SW1_OTP_CONFIG_REG = (byte)(this._SW1_OTP_CONFIG_REG | this._SW1_FSW);
              }
         }
 
@@ -242,7 +242,7 @@ namespace PF3001_Configuration
             {
                 this._SW2_FSW = value;
                 this._SW2_OTP_CONFIG_REG = (byte)(this._SW2_OTP_CONFIG_REG & 0xFC);
-                this._SW2_OTP_CONFIG_REG = (byte)(this._SW2_OTP_CONFIG_REG | (byte)this._SW2_FSW);
+                this._SW2_OTP_CONFIG_REG = (byte)(this._SW2_OTP_CONFIG_REG | this._SW2_FSW);
             }
         }
 
@@ -253,7 +253,7 @@ namespace PF3001_Configuration
             {
                 this._SW2_FSW = Fsw2Byte(value);
                 this._SW2_OTP_CONFIG_REG = (byte)(this._SW2_OTP_CONFIG_REG & 0xFC);
-                this._SW2_OTP_CONFIG_REG = (byte)(this._SW2_OTP_CONFIG_REG | (byte)this._SW2_FSW);
+                this._SW2_OTP_CONFIG_REG = (byte)(this._SW2_OTP_CONFIG_REG | this._SW2_FSW);
             }
         }
         /// <summary>
@@ -301,7 +301,7 @@ namespace PF3001_Configuration
             {
                 this._SW3_FSW = value;
                 this._SW3_OTP_CONFIG_REG = (byte)(this._SW3_OTP_CONFIG_REG & 0xFC);
-                this._SW3_OTP_CONFIG_REG = (byte)(this._SW3_OTP_CONFIG_REG | (byte)this._SW3_FSW);
+                this._SW3_OTP_CONFIG_REG = (byte)(this._SW3_OTP_CONFIG_REG | this._SW3_FSW);
             }
         }
 
@@ -312,7 +312,7 @@ namespace PF3001_Configuration
             {
                 this._SW3_FSW = Fsw2Byte(value);
                 this._SW3_OTP_CONFIG_REG = (byte)(this._SW3_OTP_CONFIG_REG & 0xFC);
-                this._SW3_OTP_CONFIG_REG = (byte)(this._SW3_OTP_CONFIG_REG | (byte)this._SW3_FSW);
+                this._SW3_OTP_CONFIG_REG = (byte)(this._SW3_OTP_CONFIG_REG | this._SW3_FSW);
             }
         }
 
