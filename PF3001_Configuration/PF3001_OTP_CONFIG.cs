@@ -143,7 +143,7 @@ namespace PF3001_Configuration
         public string[] V33Range   = { "2.850", "3.000", "3.150", "3.300" };
         public string[] VCCSDRange1 = { "2.850", "3.000", "3.150", "3.300" };
         /// <summary>
-        /// This is a second VCC_SD table, parallel to VCCSDRange1 and with the same four entries.
+        /// This is a second VCC_SD table, parallel to VCCSDRange1 and also of four entries.
         /// </summary>
         public string[] VCCSDRange2 = { "1.800", "1.800", "1.800", "1.850" };
         public string[] VSNVSRange = { "1.000", "1.100", "1.200", "1.300", "1.500", "1.800", "3.000" };
