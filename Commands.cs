@@ -133,8 +133,7 @@ namespace PF3001_HID_GUI
             // The VOUT list is rebuilt from scratch on each supply change, so the values offered
             // always match the selected supply.
             cbxSWvout.Items.Clear();
-            string name = cbxSWSupplies.Text;
-            switch(name)
+            switch(cbxSWSupplies.Text)
             {
                 case "SW1":
                     panelSWmode.Visible = true;
@@ -191,8 +190,7 @@ namespace PF3001_HID_GUI
         private void cbxLINsupplies_SelectedIndexChanged(object sender, EventArgs e)
         {
             cbxLINvout.Items.Clear();
-            string name = cbxLINsupplies.Text;
-            switch (name)
+            switch (cbxLINsupplies.Text)
             {
                 case "VLDO1":
                     panelLINvout.Visible = true;
@@ -255,8 +253,7 @@ namespace PF3001_HID_GUI
             // Parameters are rebuilt for each source, and the list is then dropped open to lead
             // the user to the next pick. A source with no case (default) leaves the list empty.
             cbxLOGparam.Items.Clear();
-            string device = cbxLOG.Text;
-            switch(device)
+            switch(cbxLOG.Text)
             {
                 case "SW1":
                     foreach (string val in SWparams) cbxLOGparam.Items.Add(val);
