@@ -1582,19 +1582,19 @@ namespace PF3001_Linears_Functional
                 //boxes
                 float pnl_dy = 0;
                 float boxLeft = 40;
-                float boxTop = 120;
-                float boxWidth = 5;
+                float boxWidth = 120;
+                float boxTop = 5;
                 float boxHeight = 55;
                 // Text anchors: strLoc_x = (120 - 40) / 2 = 40, and strLoc_y = (55 - 5) / 2 = 25.
-                float strLoc_x = (boxTop - boxLeft) / 2;
-                float strLoc_y = (boxHeight - boxWidth) / 2;
+                float strLoc_x = (boxWidth - boxLeft) / 2;
+                float strLoc_y = (boxHeight - boxTop) / 2;
 
 
                 //VLDO1
                 if (VLDO1.VLDO1_Enable && Supplies_Enabled)
                 {
-                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(VLDO1_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(VLDO1_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO1_Name, FontTitle, whiteIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO1_strState, FontSubTitle, whiteIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1602,8 +1602,8 @@ namespace PF3001_Linears_Functional
                 }
                 else
                 {
-                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO1_Name, FontTitle, grayIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO1_strState, FontSubTitle, grayIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1627,8 +1627,8 @@ namespace PF3001_Linears_Functional
                 //VLDO2
                 if (VLDO2.VLDO2_Enable && Supplies_Enabled)
                 {
-                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(VLDO2_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(VLDO2_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO2_Name, FontTitle, whiteIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO2_strState, FontSubTitle, whiteIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1636,8 +1636,8 @@ namespace PF3001_Linears_Functional
                 }
                 else
                 {
-                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO2_Name, FontTitle, grayIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO2_strState, FontSubTitle, grayIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1655,8 +1655,8 @@ namespace PF3001_Linears_Functional
                 //VCC_SD
                 if (VCC_SD.VCC_SD_Enable && Supplies_Enabled)
                 {
-                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(VCC_SD_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(VCC_SD_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     // The name's x offset varies per rail to roughly centre names of different
                     // lengths: 28 for VCC_SD, 42 for V33, 32 otherwise.
@@ -1666,8 +1666,8 @@ namespace PF3001_Linears_Functional
                 }
                 else
                 {
-                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VCC_SD_Name, FontTitle, grayIcon, strLoc_x + 28, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VCC_SD_strState, FontSubTitle, grayIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1685,8 +1685,8 @@ namespace PF3001_Linears_Functional
                 //V33
                 if (V33.V33_Enable && Supplies_Enabled)
                 {
-                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(V33_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(V33_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(V33_Name, FontTitle, whiteIcon, strLoc_x + 42, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(V33_strState, FontSubTitle, whiteIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1694,8 +1694,8 @@ namespace PF3001_Linears_Functional
                 }
                 else
                 {
-                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(V33_Name, FontTitle, grayIcon, strLoc_x + 42, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(V33_strState, FontSubTitle, grayIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1713,8 +1713,8 @@ namespace PF3001_Linears_Functional
                 //VLDO3
                 if (VLDO3.VLDO3_Enable && Supplies_Enabled)
                 {
-                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(VLDO3_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(VLDO3_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO3_Name, FontTitle, whiteIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO3_strState, FontSubTitle, whiteIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1722,8 +1722,8 @@ namespace PF3001_Linears_Functional
                 }
                 else
                 {
-                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO3_Name, FontTitle, grayIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO3_strState, FontSubTitle, grayIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1741,8 +1741,8 @@ namespace PF3001_Linears_Functional
                 //VLDO4
                 if (VLDO4.VLDO4_Enable && Supplies_Enabled)
                 {
-                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(VLDO4_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(VLDO4_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO4_Name, FontTitle, whiteIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO4_strState, FontSubTitle, whiteIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1750,8 +1750,8 @@ namespace PF3001_Linears_Functional
                 }
                 else
                 {
-                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                    gpGraph.DrawRectangle(box_gray_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                    gpGraph.FillRectangle(new SolidBrush(Color.Gainsboro), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                     gpGraph.DrawString(VLDO4_Name, FontTitle, grayIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
                     gpGraph.DrawString(VLDO4_strState, FontSubTitle, grayIcon, strLoc_x + 5, strLoc_y + 18 + pnl_dy);
@@ -1767,8 +1767,8 @@ namespace PF3001_Linears_Functional
                 pnl_dy += labelHeight;
 
                 //VSNVS
-                gpGraph.DrawRectangle(box_white_rail, boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
-                gpGraph.FillRectangle(new SolidBrush(VSNVS_Fill_Color), boxLeft, boxWidth + pnl_dy, boxTop, boxHeight);
+                gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
+                gpGraph.FillRectangle(new SolidBrush(VSNVS_Fill_Color), boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
 
                 gpGraph.DrawString(VSNVS_Name, FontTitle, whiteIcon, strLoc_x + 32, strLoc_y - 5 + pnl_dy);
 
