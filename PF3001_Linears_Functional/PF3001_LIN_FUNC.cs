@@ -1546,37 +1546,37 @@ namespace PF3001_Linears_Functional
                 // There is one horizontal rail per supply, 75 pixels apart, at y = 30, 105, 180,
                 // 255, 330, 405 and 480. Each rail is black up to x = 210 and then becomes an
                 // arrow to the right edge.
-                float labelTop = 30;
-                float labelHeight = 75;
+                float railY = 30;
+                float rowHeight = 75;
 
-                //Draw the labels
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                //Draw the rails
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, labelTop), new PointF(210, labelTop));
-                gpGraph.DrawLine(rail, new PointF(210, labelTop), new PointF(pboxLINrails.Width, labelTop));
-                labelTop += labelHeight;
+                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
+                railY += rowHeight;
 
 
                 //boxes
@@ -1622,7 +1622,7 @@ namespace PF3001_Linears_Functional
 
                 // The row order here is VLDO1, VLDO2, VCC_SD, V33, VLDO3, VLDO4, VSNVS. This
                 // differs from the register address order.
-                pnl_dy += labelHeight;
+                pnl_dy += rowHeight;
 
                 //VLDO2
                 if (VLDO2.VLDO2_Enable && Supplies_Enabled)
@@ -1650,7 +1650,7 @@ namespace PF3001_Linears_Functional
                 else
                     gpGraph.DrawString(VLDO2_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, grayIcon, 170, 42 + pnl_dy);
 
-                pnl_dy += labelHeight;
+                pnl_dy += rowHeight;
 
                 //VCC_SD
                 if (VCC_SD.VCC_SD_Enable && Supplies_Enabled)
@@ -1680,7 +1680,7 @@ namespace PF3001_Linears_Functional
                 else
                     gpGraph.DrawString(VCC_SD_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, grayIcon, 170, 42 + pnl_dy);
 
-                pnl_dy += labelHeight;
+                pnl_dy += rowHeight;
 
                 //V33
                 if (V33.V33_Enable && Supplies_Enabled)
@@ -1708,7 +1708,7 @@ namespace PF3001_Linears_Functional
                 else
                     gpGraph.DrawString(V33_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, grayIcon, 170, 42 + pnl_dy);
 
-                pnl_dy += labelHeight;
+                pnl_dy += rowHeight;
 
                 //VLDO3
                 if (VLDO3.VLDO3_Enable && Supplies_Enabled)
@@ -1736,7 +1736,7 @@ namespace PF3001_Linears_Functional
                 else
                     gpGraph.DrawString(VLDO3_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, grayIcon, 170, 42 + pnl_dy);
 
-                pnl_dy += labelHeight;
+                pnl_dy += rowHeight;
 
                 //VLDO4
                 if (VLDO4.VLDO4_Enable && Supplies_Enabled)
@@ -1764,7 +1764,7 @@ namespace PF3001_Linears_Functional
                 else
                     gpGraph.DrawString(VLDO4_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, grayIcon, 170, 42 + pnl_dy);
 
-                pnl_dy += labelHeight;
+                pnl_dy += rowHeight;
 
                 //VSNVS
                 gpGraph.DrawRectangle(box_white_rail, boxLeft, boxTop + pnl_dy, boxWidth, boxHeight);
