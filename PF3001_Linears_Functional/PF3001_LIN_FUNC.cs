@@ -1516,7 +1516,7 @@ namespace PF3001_Linears_Functional
             Pen railPen = new Pen(Color.White, 2);
             Pen box_white_rail = new Pen(Color.White, 6);
 
-            Pen railPen_disabled = new Pen(Color.Black, 2);
+            Pen black_rail = new Pen(Color.Black, 2);
             Pen box_black_rail = new Pen(Color.Black, 6);
 
             Pen gray_rail = new Pen(Color.DarkGray, 2);
@@ -1550,31 +1550,31 @@ namespace PF3001_Linears_Functional
                 float rowHeight = 75;
 
                 //Draw the rails
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
-                gpGraph.DrawLine(railPen_disabled, new PointF(0, railY), new PointF(210, railY));
+                gpGraph.DrawLine(black_rail, new PointF(0, railY), new PointF(210, railY));
                 gpGraph.DrawLine(rail, new PointF(210, railY), new PointF(pboxLINrails.Width, railY));
                 railY += rowHeight;
 
@@ -1776,7 +1776,7 @@ namespace PF3001_Linears_Functional
                 gpGraph.FillRectangle(new SolidBrush(SystemColors.ButtonFace), 165, 42 + pnl_dy, 60, 18);
                 gpGraph.DrawString(VSNVS_Vout_Meter.ToString("0.000", CultureInfo.InvariantCulture) + " V", FontLbl, meterIcon, 170, 42 + pnl_dy);
             }
-            foreach (IDisposable gdi in new IDisposable[] { FontTitle, FontSubTitle, FontLbl, railPen, box_white_rail, railPen_disabled, box_black_rail,
+            foreach (IDisposable gdi in new IDisposable[] { FontTitle, FontSubTitle, FontLbl, railPen, box_white_rail, black_rail, box_black_rail,
                     gray_rail, box_gray_rail, rail, arrowcap, whiteIcon, blackIcon, meterIcon, disabledIcon, grayIcon })
                 gdi.Dispose();
 
