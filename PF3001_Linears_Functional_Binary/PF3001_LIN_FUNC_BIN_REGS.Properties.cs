@@ -1337,8 +1337,8 @@ namespace PF3001_Linears_Functional_Binary
 
         #region Panel 5
         /// <summary>
-        /// Panel 5 has label properties only for D0 to D2, but the register value below still
-        /// drives all eight checkboxes.
+        /// Panel 5's D3 to D7 bit labels and its mask character follow in
+        /// PF3001_LIN_FUNC_BIN_REGS.Drawing.cs, ahead of LIN6's properties.
         /// </summary>
         public string LIN5_D0_Bit_Label
         {
