@@ -485,27 +485,27 @@ namespace PF3001_Linears_Functional_Binary
         {
             switch (Register)
             {
-                case (byte)0x6C:
+                case VLDO1_CONTROL_REGADDR:
                     LIN1_Register_Value = Data;
                     break;
 
-                case (byte)0x6D:
+                case VLDO2_CONTROL_REGADDR:
                     LIN2_Register_Value = Data;
                     break;
 
-                case (byte)0x6E:
+                case VCC_SD_CONTROL_REGADDR:
                     LIN3_Register_Value = Data;
                     break;
 
-                case (byte)0x6F:
+                case V33_CONTROL_REGADDR:
                     LIN4_Register_Value = Data;
                     break;
 
-                case (byte)0x70:
+                case VLDO3_CONTROL_REGADDR:
                     LIN5_Register_Value = Data;
                     break;
 
-                case (byte)0x71:
+                case VLDO4_CONTROL_REGADDR:
                     LIN6_Register_Value = Data;
                     break;
 
@@ -523,27 +523,27 @@ namespace PF3001_Linears_Functional_Binary
             // read of the same address returns the written byte.
             switch (Register)
             {
-                case (byte)0x6C:
+                case VLDO1_CONTROL_REGADDR:
                     _u8Data = LIN1_Register_Value;
                     break;
 
-                case (byte)0x6D:
+                case VLDO2_CONTROL_REGADDR:
                     _u8Data = LIN2_Register_Value;
                     break;
 
-                case (byte)0x6E:
+                case VCC_SD_CONTROL_REGADDR:
                     _u8Data = LIN3_Register_Value;
                     break;
 
-                case (byte)0x6F:
+                case V33_CONTROL_REGADDR:
                     _u8Data = LIN4_Register_Value;
                     break;
 
-                case (byte)0x70:
+                case VLDO3_CONTROL_REGADDR:
                     _u8Data = LIN5_Register_Value;
                     break;
 
-                case (byte)0x71:
+                case VLDO4_CONTROL_REGADDR:
                     _u8Data = LIN6_Register_Value;
                     break;
 
