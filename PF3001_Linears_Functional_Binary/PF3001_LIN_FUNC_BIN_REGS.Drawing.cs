@@ -141,8 +141,8 @@ namespace PF3001_Linears_Functional_Binary
                 // _LIN6_REG_VALUE, not the incoming value.
                 _LIN6_REG_VALUE = value;
 
-				// The regulator object is updated before the text lines are built. Lines 158 and
-				// 159 read its Enable and strVout back, so moving this assignment below them would
+				// The regulator object is updated before the text lines are built. The last two
+				// lines read its Enable and strVout back, so moving this assignment below them would
 				// show the state of the previous register value.
 				VLDO4.VLDO4_Control_Register = value;
 
