@@ -15,15 +15,15 @@ namespace PF3001_Switchers_Functional
         /// These are the chip register addresses handled by Register_Write and Register_Read. The
         /// VOUT addresses also serve as meter identifiers in Meter_Write.
         /// </summary>
-        private const byte SW1_VOUT_REGADDR = 32;
-        private const byte SW1_MODE_REGADDR = 35;
-        private const byte SW1_CONFIG_REGADDR = 36;
-        private const byte SW2_VOUT_REGADDR = 53;
-        private const byte SW2_MODE_REGADDR = 56;
-        private const byte SW2_CONFIG_REGADDR = 57;
-        private const byte SW3_VOUT_REGADDR = 60;
-        private const byte SW3_MODE_REGADDR = 63;
-        private const byte SW3_CONFIG_REGADDR = 64;
+        private const byte SW1_VOUT_REGADDR = 0x20;
+        private const byte SW1_MODE_REGADDR = 0x23;
+        private const byte SW1_CONFIG_REGADDR = 0x24;
+        private const byte SW2_VOUT_REGADDR = 0x35;
+        private const byte SW2_MODE_REGADDR = 0x38;
+        private const byte SW2_CONFIG_REGADDR = 0x39;
+        private const byte SW3_VOUT_REGADDR = 0x3C;
+        private const byte SW3_MODE_REGADDR = 0x3F;
+        private const byte SW3_CONFIG_REGADDR = 0x40;
 
         /// <summary>
         /// Each pending-change flag is a separate bit, so several can be OR'ed together. For
